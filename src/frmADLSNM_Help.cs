@@ -125,22 +125,19 @@ namespace TormeNex
             //
             string sSQL = "SELECT TRIM(AQNAME) AS F00,TRIM(AQSHRT) AS F01,TRIM(AQSCHN) AS F02,TRIM(AQADDR) AS F03,AQNUMB AS F04 FROM CSAQPT ";
             string swhr = "";
-            // The filter is switched on by whether the box has text, but the pattern comes from
-            // the argument, so with both boxes filled the same text is matched against name and
-            // short name.
             if (cS_ucSearchbox01.txtSearch.Text.Length > 0)
             {
                 // OLE DB binds '?' placeholders by position, so parameters must be added in the
                 // same order the clauses are appended.
                 swhr = "WHERE TRIM(AQNAME) LIKE ? ";
-                cmd.Parameters.AddWithValue("@AQNAME", "%" + pstxtSearchbox + "%");
+                cmd.Parameters.AddWithValue("@AQNAME", "%" + cS_ucSearchbox01.txtSearch.Text + "%");
             }
             if (cS_ucSearchbox02.txtSearch.Text.Length > 0)
             {   if (swhr.Length == 0)
                     swhr = "WHERE TRIM(AQSHRT) LIKE ? ";
                 else
                     swhr = swhr + "AND TRIM(AQSHRT) LIKE ? ";
-                cmd.Parameters.AddWithValue("@AQSHRT", "%" + pstxtSearchbox + "%");
+                cmd.Parameters.AddWithValue("@AQSHRT", "%" + cS_ucSearchbox02.txtSearch.Text + "%");
             }
             if (txtAQSCHN00.Text.Length > 0)
             {

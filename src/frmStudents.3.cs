@@ -357,9 +357,11 @@ namespace TormeNex
 			// An empty name leaves the options unchanged.
 			if(txtADDENM01.Text.Trim()!="")
             {
+				bNACT03=true; // keeps the quick-fill handlers from overwriting the guardian just loaded
 				if(txtADDENM01.Text.Trim()==txtADMONM01.Text.Trim())rbADMONM01.Checked=true;
                 else if(txtADDENM01.Text.Trim()== cs_txtADFATH01.txtBox.Text.Trim() + " " + cs_txtADLAST01.txtBox.Text.Trim())rbADFATH01.Checked=true;
 				else rbDepOther.Checked=true;
+				bNACT03=false;
 			}
 			
 			string sQUIT=oRea01.GetValue(oRea01.GetOrdinal("ADQUIT")).ToString().Trim();

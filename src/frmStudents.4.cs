@@ -94,8 +94,8 @@ namespace TormeNex
                 }
                 else
                 {
-                    sADNLEB = "";
-                    sADNATI = "";
+                    sADNLEB = "Y";
+                    sADNATI = txtADNATI01.Text;
                 }
             }
             else
@@ -176,9 +176,9 @@ namespace TormeNex
                     cmd.Parameters.Clear();
                     string str2 = "UPDATE CSAUPT SET AULENG=@Par01,AUDATA=@Par02 WHERE AUADNB=@Par00";
                     cmd.CommandText = str2;
-                    cmd.Parameters.Add(new OleDbParameter("@Par00", OleDbType.VarChar, 10)).Value = (object)selectedStudentNumber;
                     cmd.Parameters.Add(new OleDbParameter("@Par01", OleDbType.VarChar, 10)).Value = (object)img1.Length.ToString();
                     cmd.Parameters.Add(new OleDbParameter("@Par02", OleDbType.VarBinary)).Value = (object)img1;
+                    cmd.Parameters.Add(new OleDbParameter("@Par00", OleDbType.VarChar, 10)).Value = (object)selectedStudentNumber;
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -659,7 +659,7 @@ namespace TormeNex
 
 		private void rbADFATH01_CheckedChanged(object sender, EventArgs e)
 		{
-			if (rbADFATH01.Checked)
+			if (rbADFATH01.Checked && !bNACT03)
 			{
 				// Without a father's name the guardian falls back to "other", whose handler clears
 				// the guardian fields.
@@ -685,7 +685,7 @@ namespace TormeNex
 
 		private void rbADMONM01_CheckedChanged(object sender, EventArgs e)
 		{
-			if (rbADMONM01.Checked)
+			if (rbADMONM01.Checked && !bNACT03)
 			{
 				if (txtADMONM01.Text == "")
 				{

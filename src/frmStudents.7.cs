@@ -1273,7 +1273,7 @@ namespace TormeNex
 			this.rb_sLetter_A.Name = "rb_sLetter_A";
 			this.rb_sLetter_A.Size = new Size(37, 24);
 			this.rb_sLetter_A.TabIndex = 128;
-			this.rb_sLetter_A.Tag = "ا";
+			this.rb_sLetter_A.Tag = "أ";
 			this.rb_sLetter_A.Text = "أ";
 			this.rb_sLetter_A.TextAlign = ContentAlignment.MiddleCenter;
 			this.rb_sLetter_A.UseVisualStyleBackColor = false;

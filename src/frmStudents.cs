@@ -20,7 +20,7 @@ namespace TormeNex
 
         private int iRow00, iTRow00;
 
-        private bool isTabLayoutLoaded, bNACT00, bNACT01, bNACT02, hasChanges;
+        private bool isTabLayoutLoaded, bNACT00, bNACT01, bNACT02, bNACT03, hasChanges;
         private bool bcombADPROV01_V, bcombADAREA01_V, bcombADCITY01_V;
         private bool bcombADLSNM01_V, bcombADNLEB01_V, bcombADMOOC01_V, bcombADDEOC01_V;
 

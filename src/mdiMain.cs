@@ -24,6 +24,7 @@ namespace TormeNex
             FormClosing += mdiMain_FormClosing;
 
             // Pupils
+            Add_Entry("التلاميذ", () => new frmStudents());
 
             // Sections and marks
 
