@@ -7,4 +7,4 @@ CREATE TABLE CSBBPT (BBNUMB varchar(10), BBUSER varchar(50), BBPASW varchar(255)
 
 -- The first school year and the first user (password 'admin', stored as cls_Static.sEncrypt of it)
 INSERT INTO CSABPT VALUES ('0000000001','2025','2026','N','admin','20250901','admin','20250901');
-INSERT INTO CSBBPT VALUES ('0000000001','admin','@ENCRYPTED_ADMIN@','N');
+INSERT INTO CSBBPT VALUES ('0000000001','admin','lpminqM=','N');
