@@ -47,7 +47,7 @@ namespace System.Data.OleDb
         internal SqliteConnection Sqlite => _con;
 
         public override string Database => "";
-        public override string DataSource => _con.DataSource;
+        public override string DataSource => FilePath(_conStr);
         public override string ServerVersion => _con.ServerVersion;
         public override ConnectionState State => _con.State;
 
@@ -109,8 +109,8 @@ namespace System.Data.OleDb
 
         public new OleDbDataReader ExecuteReader() => new OleDbDataReader(ToSqlite());
 
-        // The behaviour is not passed on: with KeyInfo SQLite would add the rowid as a hidden
-        // column, and frmNewYear copies every column the schema table names.
+        // The behaviour is not passed on: the program asks only for KeyInfo (frmNewYear), to read
+        // the schema table, which the reader gives without it.
         public new OleDbDataReader ExecuteReader(CommandBehavior behavior) => ExecuteReader();
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => ExecuteReader();
 
