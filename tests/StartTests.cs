@@ -147,9 +147,15 @@ namespace TormeNex.Tests
                     Assert.Contains("2025 - 2026", main.Text);
                     Assert.Contains("admin", main.Text);
                     Assert.True(main.IsMdiContainer);
+                    // A child on its entry page cancels its own closing (back to its list).
+                    frmStudents child = Ui.Open<frmStudents>(main, "التلاميذ");
+                    Ui.Get<Button>(child, "butNew00").PerformClick();
+                    child.Close();
+                    Assert.False(child.IsDisposed);
                     main.Close();
                     Ui.Pump();
                     Assert.True(cls_Static.bForceClose);
+                    Assert.True(child.IsDisposed);
                     Assert.True(main.IsDisposed);
                 });
         }
