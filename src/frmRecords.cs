@@ -465,7 +465,7 @@ namespace TormeNex
             }
             MyD2.Close();
 
-            clsStud_Tops MyTop = new clsStud_Tops();
+            clsStud_Tops MyTop = cls_Static.cGet_StudTops(psAANUMB, psABNUMB, "AGS12A");
 
             decimal dMarkSUBJ = 0;
 

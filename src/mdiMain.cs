@@ -36,6 +36,8 @@ namespace TormeNex
             // Names-and-marks sheets
 
             // Pupil list and marks record
+            Add_Entry("اسماء التلاميذ", () => new frmPrintStudentsList());
+            Add_Entry("سجل العلامات المدرسية", () => new frmRecords());
 
             // Certificates
 
