@@ -529,11 +529,11 @@ namespace TormeNex
         private void DGV00_AfterEdit(int piRow, int piCol)
         {
             if (piRow < 0) return;
-            if (piCol < 2 && piCol > 4) return;
+            if (piCol < 2 || piCol > 4) return;
 
             string l_S00 = DT00.Rows[piRow][piCol].ToString();
 
-            if(l_S00.Length != 8 && l_S00.Length != 0 && l_S00 != null && l_S00 == "N/A") return;
+            if(l_S00.Length != 8 && l_S00.Length != 0 && l_S00 != null || l_S00 == "N/A") return;
 
             // An emptied cell goes back to the 'N/A' placeholder. Otherwise the number is
             // reformatted as '0#-######' and painted black again.

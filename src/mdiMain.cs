@@ -40,6 +40,7 @@ namespace TormeNex
             // Certificates
 
             // Reports
+            Add_Entry("طبع التقارير", () => new frmReports());
         }
 
         /// <summary>
