@@ -32,6 +32,7 @@ namespace TormeNex
             // Behaviour
 
             // Report booklet
+            Add_Entry("طبع بطاقات العلامات", () => new frmLivret());
 
             // Names-and-marks sheets
 
