@@ -373,6 +373,8 @@ namespace TormeNex
             //--Clear Array ..
             for (int j2 = 0; j2 <= asTmp.GetUpperBound(0); j2++)
                 asTmp[j2] = "";
+            for (int j1 = 0; j1 <= asAENUMBs.GetUpperBound(0); j1++)
+                if (asMarkMax[j1].Length > 0) asTmp[j1] = cls_Static.sMarkDispValue(asMarkMax[j1]);
             //--
             for (int j1 = 0; j1 <= 18; j1++)
                 rp[64 + j1] = new ReportParameter("psMarkMax" + j1.ToString("00"), asTmp[j1]);
@@ -382,6 +384,8 @@ namespace TormeNex
             //--Clear Array ..
             for (int j2 = 0; j2 <= asTmp.GetUpperBound(0); j2++)
                 asTmp[j2] = "";
+            for (int j1 = 0; j1 <= asAENUMBs.GetUpperBound(0); j1++)
+                if (asMarkMin[j1].Length > 0) asTmp[j1] = cls_Static.sMarkDispValue(asMarkMin[j1]);
             //--
             for (int j1 = 0; j1 <= 18; j1++)
                 rp[84 + j1] = new ReportParameter("psMarkMin" + j1.ToString("00"), asTmp[j1]);

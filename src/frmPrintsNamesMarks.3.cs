@@ -68,6 +68,7 @@ namespace TormeNex
             SqlCmd.Parameters.AddWithValue("@AFAANB", psAANUMB ?? "");
             SqlRdr = SqlCmd.ExecuteReader();
             // Pick course data
+            for (int iK = 0; iK <= asAENUMBs.GetUpperBound(0); iK++) { asAENUMBs[iK] = asAHINDXs[iK] = asAEFNAMs[iK] = ""; aiMarkMax[iK] = 0; }
             iC = 0 - 1;
             // Each course row fills slot iC of three parallel arrays. The ORDER BY AFAENB fixes
             // which report column a course gets, and the mark loop below relies on the same index

@@ -19,7 +19,7 @@ namespace TormeNex
         {
             // Only the first checked option in this else-if chain prints. If more than one is ever
             // checked, reordering the branches changes which report comes out.
-            if (Period1Average.Checked)
+            if (rbD100.Checked)
             {
                 // Case labels are exact, case-sensitive string matches. A grade code must be "KG1"
                 // to "KG3" or a two-digit "01" to "09"; values such as "1", "kg3" or "10" go to
@@ -33,7 +33,7 @@ namespace TormeNex
                     case "KG3":
                         // KG3 prints only at installation 3010; at other installations this branch
                         // does nothing.
-                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, Period1Average.Text, "D1AV");
+                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, rbD100.Text, "D1AV");
                         break;
                     // In each band, 3060 gets that band's own layout and every other installation
                     // shares Print_Avr. The option's Text and the key "D1AV" are passed through
@@ -42,31 +42,31 @@ namespace TormeNex
                     case "02":
                     case "03":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Period1Average.Text, "D1AV");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbD100.Text, "D1AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period1Average.Text, "D1AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD100.Text, "D1AV");
                         break;
                     case "04":
                     case "05":
                     case "06":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, Period1Average.Text, "D1AV");
+                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, rbD100.Text, "D1AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period1Average.Text, "D1AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD100.Text, "D1AV");
                         break;
                     case "07":
                     case "08":
                     case "09":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_07_09(sAANUMB00, sABNUMB00, Period1Average.Text, "D1AV");
+                            Print_Avr_C_07_09(sAANUMB00, sABNUMB00, rbD100.Text, "D1AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period1Average.Text, "D1AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD100.Text, "D1AV");
                         break;
                     // At 3060, grade codes outside KG1-KG3 and 01-09 print nothing here, because
                     // there is no 3060 call for them in this branch.
                     default:
                         if (cls_Static.iSN != 3060)
-                            Print_Avr(sAANUMB00, sABNUMB00, Period1Average.Text, "D1AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD100.Text, "D1AV");
                         break;
                 }
             }
@@ -90,7 +90,7 @@ namespace TormeNex
                         break;
                 }
             }
-            else if (Period2Average.Checked)
+            else if (rbD200.Checked)
             {
                 switch (sAANUMB00)
                 {
@@ -98,35 +98,35 @@ namespace TormeNex
                     case "KG1":
                     case "KG2":
                     case "KG3":
-                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, Period2Average.Text, "D2AV");
+                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, rbD200.Text, "D2AV");
                         break;
                     case "01":
                     case "02":
                     case "03":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Period2Average.Text, "D2AV");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbD200.Text, "D2AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period2Average.Text, "D2AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD200.Text, "D2AV");
                         break;
                     case "04":
                     case "05":
                     case "06":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, Period2Average.Text, "D2AV");
+                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, rbD200.Text, "D2AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period2Average.Text, "D2AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD200.Text, "D2AV");
                         break;
                     case "07":
                     case "08":
                     case "09":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_07_09(sAANUMB00, sABNUMB00, Period2Average.Text, "D2AV");
+                            Print_Avr_C_07_09(sAANUMB00, sABNUMB00, rbD200.Text, "D2AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period2Average.Text, "D2AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD200.Text, "D2AV");
                         break;
                     default:
                         if (cls_Static.iSN != 3060)
-                            Print_Avr(sAANUMB00, sABNUMB00, Period2Average.Text, "D2AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD200.Text, "D2AV");
                         break;
                 }
             }
@@ -146,106 +146,106 @@ namespace TormeNex
                         break;
                 }
             }
-            else if (Periods12Average.Checked)
+            else if (rbD12Avr00.Checked)
             {
                 switch (sAANUMB00)
                 {
                     case "KG1":
                     case "KG2":
                     case "KG3":
-                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, Periods12Average.Text, "D12A");
+                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, rbD12Avr00.Text, "D12A");
                         break;
                     // At 3060, every non-kindergarten grade uses the 01-03 layout; other
                     // installations use Print_Avr.
                     default:
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Periods12Average.Text, "D12A");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbD12Avr00.Text, "D12A");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Periods12Average.Text, "D12A");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD12Avr00.Text, "D12A");
                         break;
                 }
             }
-            else if (Semester1Exam1.Checked)
+            else if (rbE00.Checked)
             {
                 switch (sAANUMB00)
                 {
                     case "KG1":
                     case "KG2":
                     case "KG3":
-                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, Semester1Exam1.Text, "S1E1");
+                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, rbE00.Text, "S1E1");
                         break;
                     case "01":
                     case "02":
                     case "03":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Semester1Exam1.Text, "S1E1");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbE00.Text, "S1E1");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester1Exam1.Text, "S1E1");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbE00.Text, "S1E1");
                         break;
                     case "04":
                     case "05":
                     case "06":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, Semester1Exam1.Text, "S1E1");
+                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, rbE00.Text, "S1E1");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester1Exam1.Text, "S1E1");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbE00.Text, "S1E1");
                         break;
                     case "07":
                     case "08":
                     case "09":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_07_09(sAANUMB00, sABNUMB00, Semester1Exam1.Text, "S1E1");
+                            Print_Avr_C_07_09(sAANUMB00, sABNUMB00, rbE00.Text, "S1E1");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester1Exam1.Text, "S1E1");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbE00.Text, "S1E1");
                         break;
                     // At 3060, codes outside the listed grades use the 01-03 layout; other
                     // installations use Print_Avr.
                     default:
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Semester1Exam1.Text, "S1E1");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbE00.Text, "S1E1");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester1Exam1.Text, "S1E1");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbE00.Text, "S1E1");
                         break;
                 }
             }
-            else if (Semester1Average.Checked)
+            else if (rbAvr00.Checked)
             {
                 switch (sAANUMB00)
                 {
                     case "KG1":
                     case "KG2":
                     case "KG3":
-                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, Semester1Average.Text, "S1AV");
+                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, rbAvr00.Text, "S1AV");
                         break;
                     case "01":
                     case "02":
                     case "03":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Semester1Average.Text, "S1AV");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbAvr00.Text, "S1AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester1Average.Text, "S1AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbAvr00.Text, "S1AV");
                         break;
                     case "04":
                     case "05":
                     case "06":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, Semester1Average.Text, "S1AV");
+                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, rbAvr00.Text, "S1AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester1Average.Text, "S1AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbAvr00.Text, "S1AV");
                         break;
                     case "07":
                     case "08":
                     case "09":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_07_09(sAANUMB00, sABNUMB00, Semester1Average.Text, "S1AV");
+                            Print_Avr_C_07_09(sAANUMB00, sABNUMB00, rbAvr00.Text, "S1AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester1Average.Text, "S1AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbAvr00.Text, "S1AV");
                         break;
                     default:
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Semester1Average.Text, "S1AV");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbAvr00.Text, "S1AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester1Average.Text, "S1AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbAvr00.Text, "S1AV");
                         break;
                 }
             }
@@ -274,30 +274,30 @@ namespace TormeNex
         /// </summary>
         void Print00_Sem2()
         {
-            if (Period3Average.Checked)
+            if (rbD101.Checked)
             {
                 switch (sAANUMB00)
                 {
                     case "KG1":
                     case "KG2":
                     case "KG3":
-                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, Period3Average.Text, "D3AV");
+                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, rbD101.Text, "D3AV");
                         break;
                     case "01":
                     case "02":
                     case "03":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Period3Average.Text, "D3AV");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbD101.Text, "D3AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period3Average.Text, "D3AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD101.Text, "D3AV");
                         break;
                     case "04":
                     case "05":
                     case "06":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, Period3Average.Text, "D3AV");
+                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, rbD101.Text, "D3AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period3Average.Text, "D3AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD101.Text, "D3AV");
                         break;
                     case "07":
                     case "08":
@@ -305,15 +305,15 @@ namespace TormeNex
                         // At 3060, grades 07 to 09 print nothing for this report; other
                         // installations use Print_Avr.
                         if (cls_Static.iSN != 3060)
-                            Print_Avr(sAANUMB00, sABNUMB00, Period3Average.Text, "D3AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD101.Text, "D3AV");
                         break;
                     default:
                         // At 3060, codes outside the listed grades use the 01-03 layout; other
                         // installations use Print_Avr.
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Period3Average.Text, "D3AV");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbD101.Text, "D3AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period3Average.Text, "D3AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD101.Text, "D3AV");
                         break;
                 }
             }
@@ -337,43 +337,43 @@ namespace TormeNex
                         break;
                 }
             }
-            else if (Period4Average.Checked)
+            else if (rbD201.Checked)
             {
                 switch (sAANUMB00)
                 {
                     case "KG1":
                     case "KG2":
                     case "KG3":
-                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, Period4Average.Text, "D4AV");
+                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, rbD201.Text, "D4AV");
                         break;
                     case "01":
                     case "02":
                     case "03":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Period4Average.Text, "D4AV");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbD201.Text, "D4AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period4Average.Text, "D4AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD201.Text, "D4AV");
                         break;
                     case "04":
                     case "05":
                     case "06":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, Period4Average.Text, "D4AV");
+                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, rbD201.Text, "D4AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period4Average.Text, "D4AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD201.Text, "D4AV");
                         break;
                     case "07":
                     case "08":
                     case "09":
                         // At 3060, grades 07 to 09 print nothing for this report.
                         if (cls_Static.iSN != 3060)
-                            Print_Avr(sAANUMB00, sABNUMB00, Period4Average.Text, "D4AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD201.Text, "D4AV");
                         break;
                     default:
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Period4Average.Text, "D4AV");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbD201.Text, "D4AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Period4Average.Text, "D4AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbD201.Text, "D4AV");
                         break;
                 }
             }
@@ -392,99 +392,99 @@ namespace TormeNex
                         break;
                 }
             }
-            else if (Periods34Average.Checked)
+            else if (rbD34Avr01.Checked)
             {
                 switch (sAANUMB00)
                 {
                     case "KG1":
                     case "KG2":
                     case "KG3":
-                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, Periods34Average.Text, "D34A");
+                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, rbD34Avr01.Text, "D34A");
                         break;
                     default:
                         // There is no installation check here, so every installation, 3060
                         // included, uses Print_Avr.
-                        Print_Avr(sAANUMB00, sABNUMB00, Periods34Average.Text, "D34A");
+                        Print_Avr(sAANUMB00, sABNUMB00, rbD34Avr01.Text, "D34A");
                         break;
                 }
             }
-            else if (Semester2Exam2.Checked)
+            else if (rbE01.Checked)
             {
                 switch (sAANUMB00)
                 {
                     case "KG1":
                     case "KG2":
                     case "KG3":
-                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, Semester2Exam2.Text, "S2E2");
+                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, rbE01.Text, "S2E2");
                         break;
                     case "01":
                     case "02":
                     case "03":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Semester2Exam2.Text, "S2E2");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbE01.Text, "S2E2");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester2Exam2.Text, "S2E2");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbE01.Text, "S2E2");
                         break;
                     case "04":
                     case "05":
                     case "06":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, Semester2Exam2.Text, "S2E2");
+                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, rbE01.Text, "S2E2");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester2Exam2.Text, "S2E2");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbE01.Text, "S2E2");
                         break;
                     case "07":
                     case "08":
                     case "09":
                         // At 3060, grades 07 to 09 print nothing for this report.
                         if (cls_Static.iSN != 3060)
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester2Exam2.Text, "S2E2");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbE01.Text, "S2E2");
                         break;
                     default:
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Semester2Exam2.Text, "S2E2");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbE01.Text, "S2E2");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester2Exam2.Text, "S2E2");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbE01.Text, "S2E2");
                         break;
                 }
             }
-            else if (Semester2Average.Checked)
+            else if (rbAvr01.Checked)
             {
                 switch (sAANUMB00)
                 {
                     case "KG1":
                     case "KG2":
                     case "KG3":
-                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, Semester2Average.Text, "S2AV");
+                        if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, rbAvr01.Text, "S2AV");
                         break;
                     case "01":
                     case "02":
                     case "03":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Semester2Average.Text, "S2AV");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbAvr01.Text, "S2AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester2Average.Text, "S2AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbAvr01.Text, "S2AV");
                         break;
                     case "04":
                     case "05":
                     case "06":
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, Semester2Average.Text, "S2AV");
+                            Print_Avr_C_04_06(sAANUMB00, sABNUMB00, rbAvr01.Text, "S2AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester2Average.Text, "S2AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbAvr01.Text, "S2AV");
                         break;
                     case "07":
                     case "08":
                     case "09":
                         // At 3060, grades 07 to 09 print nothing for this report.
                         if (cls_Static.iSN != 3060)
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester2Average.Text, "S2AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbAvr01.Text, "S2AV");
                         break;
                     default:
                         if (cls_Static.iSN == 3060)
-                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, Semester2Average.Text, "S2AV");
+                            Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbAvr01.Text, "S2AV");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, Semester2Average.Text, "S2AV");
+                            Print_Avr(sAANUMB00, sABNUMB00, rbAvr01.Text, "S2AV");
                         break;
                 }
             }

@@ -34,6 +34,7 @@ namespace TormeNex
             // Report booklet
 
             // Names-and-marks sheets
+            Add_Entry("طبع علامات التلاميذ مع المواد لكل صف", () => new frmPrintsNamesMarks());
 
             // Pupil list and marks record
 
