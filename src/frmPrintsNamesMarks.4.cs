@@ -251,7 +251,7 @@ namespace TormeNex
             RepCmd.CommandText = CmdStr; dr = RepCmd.ExecuteReader();
             if (dr.Read()) dt = dr.GetValue(dr.GetOrdinal("AFMXMA")).ToString().Trim(); else dt = "";
             dr.Close(); ixe2 = cls_Static.iValue(dt);
-            this.aiMarkMax[17] = cls_Static.iValue(dt); reportParameters[22] =
+            this.aiMarkMax[18] = cls_Static.iValue(dt); reportParameters[22] =
                 new ReportParameter("psCrsMax00_DE", dt);
 
             CmdStr = "SELECT AFMXMA FROM CSAFPT WHERE AFAENB='0000000018' AND AFAANB=? ";
@@ -259,7 +259,7 @@ namespace TormeNex
             if (dr.Read()) dt = dr.GetValue(dr.GetOrdinal("AFMXMA")).ToString().Trim(); else dt = "";
             dr.Close(); ixs12a = cls_Static.iValue(dt);
             reportParameters[23] =
-                new ReportParameter("psCrsMax00_MU", dt);
+                new ReportParameter("psCrsMax00_MU", dt); this.aiMarkMax[17] = cls_Static.iValue(dt);
 
             // iMaxTotal is the highest possible total, the sum of all retrieved maxima, and it is
             // the divisor for the 20-point average. For example, six sub-parts of 10 each, another

@@ -160,7 +160,7 @@ namespace TormeNex
                             if (aiMarkMax[iIndex] == 0) { dFinal = 0; } else { dFinal = dStudCount15 * 20 / aiMarkMax[iIndex]; }
                             if (dFinal >= cls_Static.decValue(sPassMrk)) { aiStudPass[iIndex] += 1; }
 
-                            if (dFinal >= (decimal)13) { aiStudUb15[iIndex] += 1; }
+                            if (dFinal >= (decimal)15) { aiStudUb15[iIndex] += 1; }
                             else if (dFinal <= (decimal)5) { aiStudUn05[iIndex] += 1; }
                             else if (dFinal >= (decimal)9.5 && dFinal < 10) { aiStudB95_10[iIndex] += 1; }
                             else if (dFinal >= (decimal)8.5 && dFinal < (decimal)9.5) { aiStudB85_95[iIndex] += 1; }
@@ -196,7 +196,7 @@ namespace TormeNex
                         if (cls_Static.decValue(sTmp) >= cls_Static.decValue(sPassMrk)) { irIndxPass += 1; }
                     }
 
-                    if (cls_Static.decValue(sTmp) >= (decimal)13) { irIndxUb15 += 1; }
+                    if (cls_Static.decValue(sTmp) >= (decimal)15) { irIndxUb15 += 1; }
                     else if (cls_Static.decValue(sTmp) <= (decimal)5) { irIndxUn05 += 1; }
                     else if (cls_Static.decValue(sTmp) >= (decimal)9.5 && cls_Static.decValue(sTmp) < 10) { irIndxB95_10 += 1; }
                     else if (cls_Static.decValue(sTmp) >= (decimal)8.5 && cls_Static.decValue(sTmp) < (decimal)9.5) { irIndxB85_95 += 1; }
