@@ -36,6 +36,7 @@ namespace TormeNex
             Add_Entry("طبع بطاقات العلامات", () => new frmLivret());
 
             // Names-and-marks sheets
+            Add_Entry("طبع علامات التلاميذ مع المواد لكل صف", () => new frmPrintsNamesMarks());
 
             // Pupil list and marks record
             Add_Entry("اسماء التلاميذ", () => new frmPrintStudentsList());
