@@ -28,6 +28,9 @@ namespace TormeNex
             // Sections and marks
 
             // School years
+            // The upgrade reads last year's database, so it needs one (frmPass sets it).
+            Add_Entry("نقل التلاميذ من السنة السابقة", () => new frmStudentsUpgrade()).Enabled = cls_Static.sConStr_PYear.Length > 0;
+            Add_Dialog("New Year", () => new frmNewYear());
 
             // Behaviour
 
@@ -49,6 +52,17 @@ namespace TormeNex
         {
             ToolStripMenuItem mnuItem = new ToolStripMenuItem(psText);
             mnuItem.Click += (s, e) => { Form f = pfNew(); f.MdiParent = this; f.Show(); };
+            mnuMain.Items.Add(mnuItem);
+            return mnuItem;
+        }
+
+        /// <summary>
+        /// adds a menu entry that opens a form as a dialog over the main window
+        /// </summary>
+        private ToolStripMenuItem Add_Dialog(string psText, Func<Form> pfNew)
+        {
+            ToolStripMenuItem mnuItem = new ToolStripMenuItem(psText);
+            mnuItem.Click += (s, e) => { using (Form f = pfNew()) f.ShowDialog(this); };
             mnuMain.Items.Add(mnuItem);
             return mnuItem;
         }
