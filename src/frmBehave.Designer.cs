@@ -851,7 +851,7 @@ namespace TormeNex
             this.rbANTYPE01_R.Text = "ملاحظات";
             this.rbANTYPE01_R.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.rbANTYPE01_R.UseVisualStyleBackColor = true;
-            this.rbANTYPE01_R.CheckedChanged += new System.EventHandler(this.rbANTYPE01_R_CheckedChanged);
+            this.rbANTYPE01_R.CheckedChanged += new System.EventHandler(this.rbANTYPE01_A_CheckedChanged);
             // 
             // txtANNHRS01
             // 
@@ -964,7 +964,7 @@ namespace TormeNex
             this.rbANTYPE01_L.Text = "تأخير";
             this.rbANTYPE01_L.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.rbANTYPE01_L.UseVisualStyleBackColor = true;
-            this.rbANTYPE01_L.CheckedChanged += new System.EventHandler(this.rbANTYPE01_L_CheckedChanged);
+            this.rbANTYPE01_L.CheckedChanged += new System.EventHandler(this.rbANTYPE01_A_CheckedChanged);
             // 
             // rbANTYPE01_A
             // 

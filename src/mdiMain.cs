@@ -31,6 +31,7 @@ namespace TormeNex
             // School years
 
             // Behaviour
+            Add_Entry("السلوك والغياب", () => new frmBehave());
 
             // Report booklet
 
