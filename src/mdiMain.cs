@@ -34,6 +34,7 @@ namespace TormeNex
             Add_Dialog("New Year", () => new frmNewYear());
 
             // Behaviour
+            Add_Entry("السلوك والغياب", () => new frmBehave());
 
             // Report booklet
             Add_Entry("طبع بطاقات العلامات", () => new frmLivret());
