@@ -12,43 +12,8 @@ namespace TormeNex
     /// Each Fill_ method reads that one student row and writes names, dates, stage and
     /// gender-specific wording into its own tab's controls.
     /// </summary>
-    public class frmIfadat : System.Windows.Forms.Form
+    public partial class frmIfadat : System.Windows.Forms.Form
     {
-        private string sADNUMB00;
-        private bool bNACT00;
-        private System.Windows.Forms.TabPage tbc0G;
-        internal System.Windows.Forms.TextBox txtManerD01;
-        internal System.Windows.Forms.TextBox txtS12ResultD01;
-        internal System.Windows.Forms.TextBox txtManer01;
-        internal System.Windows.Forms.TextBox txtS12Result01;
-        internal System.Windows.Forms.Label lblManer01;
-        internal System.Windows.Forms.Label lblKan01;
-        internal System.Windows.Forms.TextBox txtSchoolYear01;
-        internal System.Windows.Forms.TextBox txtABNAME01;
-        internal System.Windows.Forms.TextBox txtAANAMA01;
-        internal System.Windows.Forms.Label lblAANAMA01;
-        internal System.Windows.Forms.TextBox txtADBDAT01;
-        internal System.Windows.Forms.TextBox txtADBPLA01;
-        internal System.Windows.Forms.Label lblADBPLA01;
-        internal System.Windows.Forms.TextBox txtStudName01;
-        internal System.Windows.Forms.TextBox txtSchoolName01;
-        internal System.Windows.Forms.Label lblStudName01;
-        internal System.Windows.Forms.TextBox txtDeanName02;
-        internal System.Windows.Forms.TextBox txtADBDAT02;
-        internal System.Windows.Forms.Label lblADBPLA02;
-        internal System.Windows.Forms.TextBox txtStudName02;
-        internal System.Windows.Forms.TextBox txtSchoolName02;
-        internal System.Windows.Forms.Label lblStudName02;
-        internal System.Windows.Forms.TextBox txtADBDAT04;
-        internal System.Windows.Forms.Label lblADBPLA04;
-        internal System.Windows.Forms.TextBox txtStudName04;
-        internal System.Windows.Forms.TextBox txtSchoolName04;
-        internal System.Windows.Forms.Label lblStudName04;
-        internal System.Windows.Forms.TextBox txtAANAMA02;
-        internal System.Windows.Forms.Label lblAANAMA02;
-        internal System.Windows.Forms.Label lblSchoolYear04;
-        internal System.Windows.Forms.TextBox txtAANAMA04;
-        internal System.Windows.Forms.TextBox txtADNPAS01;
 
         private void Fill_Data01()
         {
@@ -617,30 +582,6 @@ namespace TormeNex
             }
         }
 
-        internal System.Windows.Forms.TextBox txtSchoolYear01_Tifkit;
-        private System.Windows.Forms.ComboBox combSchoolYear01;
-        internal System.Windows.Forms.TextBox txtADBNUM01;
-        internal System.Windows.Forms.Label lblDean02;
-        internal System.Windows.Forms.TextBox txtArea02;
-        internal System.Windows.Forms.TextBox txtSchoolAddr02;
-        internal System.Windows.Forms.TextBox txtProv02;
-        internal System.Windows.Forms.Label lblSonOf02;
-        internal System.Windows.Forms.TextBox txtSpecialty02;
-        internal System.Windows.Forms.TextBox txtMarhala02;
-        private System.Windows.Forms.ComboBox combSchoolYear02;
-        internal System.Windows.Forms.TextBox txtMarsoumDate04;
-        internal System.Windows.Forms.TextBox txtMarsoumNumber04;
-        internal System.Windows.Forms.TextBox txtStudNumb_Board04;
-        internal System.Windows.Forms.Label lblStudNumb_Board04;
-        internal System.Windows.Forms.TextBox txtStudNumb_Private;
-        internal System.Windows.Forms.TextBox txtStudNumb_Kayde04;
-        internal System.Windows.Forms.Label lblStudNumb_Kayde04;
-        private System.Windows.Forms.ComboBox combSchoolYear04;
-        internal System.Windows.Forms.TextBox txtKessem04;
-        internal System.Windows.Forms.TextBox txtMarhala04;
-        internal System.Windows.Forms.TextBox txtBilArkam04;
-        internal System.Windows.Forms.Label lblBilArkam04;
-        internal System.Windows.Forms.TextBox txtSchoolAddr04;
         /// <summary>
         /// Writes to the same "05" controls as Fill_Data0G but lists years "2000 - 2001" to "2050 -
         /// 2051", and it always uses the "(8)" description with no check on the tab Tag.
@@ -755,42 +696,5 @@ namespace TormeNex
             }
 
         }
-        internal System.Windows.Forms.Label lblDean05;
-        internal System.Windows.Forms.TextBox txtSchoolName05;
-        internal System.Windows.Forms.TextBox txtDeanName05;
-        internal System.Windows.Forms.TextBox txtClassified05;
-        internal System.Windows.Forms.TextBox txtSchoolAddr05;
-        internal System.Windows.Forms.TextBox txtMarsoumDate05;
-        internal System.Windows.Forms.TextBox txtMarsoumNumber05;
-        internal System.Windows.Forms.TextBox txtPhone05;
-        internal System.Windows.Forms.TextBox txtProv05;
-        private System.Windows.Forms.ComboBox combSchoolYear05_02;
-        internal System.Windows.Forms.TextBox txtADBDAT05;
-        internal System.Windows.Forms.Label lblADBPLA05;
-        internal System.Windows.Forms.TextBox txtStudName05;
-        internal System.Windows.Forms.Label lblStudName05;
-        internal System.Windows.Forms.Label lblReg05;
-        internal System.Windows.Forms.Label lblSonOf05;
-        private System.Windows.Forms.ComboBox combSchoolYear05;
-        internal System.Windows.Forms.TextBox txtArea05;
-        internal System.Windows.Forms.Label lblSchoolYear05;
-        internal System.Windows.Forms.TextBox txtSpecialty05;
-        internal System.Windows.Forms.TextBox txtMarhala05;
-        internal System.Windows.Forms.TextBox txtAANAMA05;
-        internal System.Windows.Forms.Label lblDesc05_01;
-        private System.Windows.Forms.ComboBox combSchoolYear05_03;
-        internal System.Windows.Forms.TextBox txtSchoolAddr06;
-        internal System.Windows.Forms.TextBox txtBilArkam06;
-        internal System.Windows.Forms.Label lblBilArkam06;
-        internal System.Windows.Forms.TextBox txtKessem06;
-        internal System.Windows.Forms.TextBox txtMarhala06;
-        internal System.Windows.Forms.TextBox txtMarsoumDate06;
-        internal System.Windows.Forms.TextBox txtMarsoumNumber06;
-        internal System.Windows.Forms.Label lblSchoolYear06;
-        internal System.Windows.Forms.TextBox txtAANAMA06;
-        internal System.Windows.Forms.TextBox txtStudName06;
-        internal System.Windows.Forms.TextBox txtSchoolName06;
-        internal System.Windows.Forms.Label lblStudName06;
-        private System.Windows.Forms.ComboBox combSchoolYear06;
     }
 }

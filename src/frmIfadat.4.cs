@@ -210,7 +210,7 @@ namespace TormeNex
             parms[8] = new ReportParameter("psAANAMA_D", lblAANAMA01.Text);
             parms[9] = new ReportParameter("psAANAMA", txtAANAMA01.Text);
             parms[10] = new ReportParameter("psABNAME", txtABNAME01.Text);
-            parms[11] = new ReportParameter("psSchoolYear", combSchoolYear01.Text);
+            parms[11] = new ReportParameter("psSchoolYear", txtSchoolYear01.Visible ? txtSchoolYear01.Text : combSchoolYear01.Text);
             parms[12] = new ReportParameter("psS12Result_D", lblKan01.Text);
             parms[13] = new ReportParameter("psS12Result", txtS12Result01.Text);
             parms[14] = new ReportParameter("psS12Result_Desc", txtS12ResultD01.Text);

@@ -38,6 +38,7 @@ namespace TormeNex
             // Pupil list and marks record
 
             // Certificates
+            Add_Entry("طبع الافادات", () => new frmIfadat());
 
             // Reports
         }
