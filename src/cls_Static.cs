@@ -130,14 +130,22 @@ namespace TormeNex
         }
 
         /// <summary>
-        /// the class's sections: F00 = name, F01 = code; every section when no class is given
+        /// the class's sections: F00 = name, F01 = code; every section when no class is given;
+        /// after an "all sections" row whose code is ""
         /// </summary>
         public static DataTable dtGrp(string psAANUMB)
         {
+            DataTable dt;
             if (string.IsNullOrEmpty(psAANUMB))
-                return dtQuery("SELECT ABNAME AS F00,ABNUMB AS F01 FROM CSABPT ORDER BY ABNUMB");
-            return dtQuery("SELECT ABNAME AS F00,ABNUMB AS F01 FROM CSACPT INNER JOIN CSABPT ON CSACPT.ACABNB=CSABPT.ABNUMB"
-                         + " WHERE ACAANB=? ORDER BY ABNUMB", psAANUMB);
+                dt = dtQuery("SELECT ABNAME AS F00,ABNUMB AS F01 FROM CSABPT ORDER BY ABNUMB");
+            else
+                dt = dtQuery("SELECT ABNAME AS F00,ABNUMB AS F01 FROM CSACPT INNER JOIN CSABPT ON CSACPT.ACABNB=CSABPT.ABNUMB"
+                           + " WHERE ACAANB=? ORDER BY ABNUMB", psAANUMB);
+            DataRow row = dt.NewRow();
+            row["F00"] = "كل الشعب";
+            row["F01"] = "";
+            dt.Rows.InsertAt(row, 0);
+            return dt;
         }
 
         private static DataTable dtQuery(string psSQL, params string[] pasValues)
