@@ -47,6 +47,7 @@ namespace TormeNex
             Add_Entry("سجل العلامات المدرسية", () => new frmRecords());
 
             // Certificates
+            Add_Entry("طبع الافادات", () => new frmIfadat());
 
             // Reports
             Add_Entry("طبع التقارير", () => new frmReports());
