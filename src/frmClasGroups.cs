@@ -159,6 +159,7 @@ namespace TormeNex
             for (int il = 0; il <= cls_Static.asClasCode.GetUpperBound(0); il++)
             {
                 achklsts[il].Tag = cls_Static.asClasCode[il];
+                achklsts[il].ItemCheck += chklst00_ItemCheck;
                 for (int im = 0; im <= cls_Static.asGrpNameA.GetUpperBound(0); im++)
                 {
                     aichkChanges[il, im] = 0;

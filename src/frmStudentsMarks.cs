@@ -44,6 +44,9 @@ namespace TormeNex
 
             this.DGV01.AutoGenerateColumns = false;
             this.DGV02.AutoGenerateColumns = false;
+            // The tab strip takes no focus: under Mono, removing the shown page moves the focus
+            // onto the strip, which then fails for want of a page.
+            this.tbc.TabStop = false;
 
             this.DT00B = new DataTable();
             this.DT00C = new DataTable();

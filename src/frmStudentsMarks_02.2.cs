@@ -41,13 +41,12 @@ namespace TormeNex
                          {
                               // The averages are chained. The first-term average is built from the
                               // two marks and then the exam mark in AGS1E101, and the yearly
-                              // average is built from the result and AGS2AV01. AGD12A01 is left
-                              // holding the value combined with the exam mark.
+                              // average is built from the result and AGS2AV01.
                               st03 = cls_Static.sGet_FMarkAvr(st01, st02);
                               DGV01.Rows[piRow].Cells["AGD12A01"].Value = cls_Static.sMarkDispValue(st03);
                               if (DGV01.Rows[piRow].Cells["AGS1E101"].Value == null) st04 = ""; else st04 = DGV01.Rows[piRow].Cells["AGS1E101"].Value.ToString();
                               st05 = cls_Static.sGet_FMarkAvr(st03, st04);
-                              DGV01.Rows[piRow].Cells["AGD12A01"].Value = cls_Static.sMarkDispValue(st05);
+                              DGV01.Rows[piRow].Cells["AGS1AV01"].Value = cls_Static.sMarkDispValue(st05);
                               if (DGV01.Rows[piRow].Cells["AGS2AV01"].Value == null) st08 = ""; else st08 = DGV01.Rows[piRow].Cells["AGS2AV01"].Value.ToString();
                               st03 = cls_Static.sGet_FMarkAvr(st05, st08);
                               DGV01.Rows[piRow].Cells["AGS12A01"].Value = cls_Static.sMarkDispValue(st03);

@@ -26,6 +26,9 @@ namespace TormeNex
             // Pupils
 
             // Sections and marks
+            Add_Entry("شعب الصفوف", () => new frmClasGroups());
+            Add_Entry("العلامات", () => new frmStudentsMarks());
+            Add_Entry("العلامات", () => new frmStudentsMarks_02());
 
             // School years
 
