@@ -27,6 +27,9 @@ namespace TormeNex
             Add_Entry("التلاميذ", () => new frmStudents());
 
             // Sections and marks
+            Add_Entry("شعب الصفوف", () => new frmClasGroups());
+            Add_Entry("العلامات", () => new frmStudentsMarks());
+            Add_Entry("العلامات", () => new frmStudentsMarks_02());
 
             // School years
             // The upgrade reads last year's database, so it needs one (frmPass sets it).
