@@ -148,48 +148,55 @@ namespace TormeNex
 
         #region Tab01
 
+        /// <summary>
+        /// The marks grid (DGV01) and the behaviour grid (DGV03) share one layout: column widths,
+        /// and one AddCol_* call per column in column order (16), the Decimal(15) entries falling on
+        /// the mark columns 2, 3, 5, 7, 8 and 10.
+        /// </summary>
+        private void Grid_LayOut(CSSControls.DGVN pDGV)
+        {
+            pDGV.lDGVType = 3;
+
+            pDGV.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+            pDGV.Columns[0].Width = pDGV.Width * 4 / 100;
+            pDGV.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            pDGV.Columns[2].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[3].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[4].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[5].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[6].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[7].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[8].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[9].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[10].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[11].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[12].Width = pDGV.Width * 7 / 100;
+
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_NullCls();
+
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_NullCls();
+
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_NullCls();
+
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_NullCls();
+        }
+
         private void tb01_LayOut()
         {
             this.lblAFMXMA01.Left = this.txtAFMXMA01.Left + this.txtAFMXMA01.Width;
-
-            this.DGV01.lDGVType = 3;
-
-            this.DGV01.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
-            this.DGV01.Columns[0].Width = this.DGV01.Width * 4 / 100;
-            this.DGV01.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            this.DGV01.Columns[2].Width = this.DGV01.Width * 7 / 100;
-            this.DGV01.Columns[3].Width = this.DGV01.Width * 7 / 100;
-            this.DGV01.Columns[4].Width = this.DGV01.Width * 7 / 100;
-            this.DGV01.Columns[5].Width = this.DGV01.Width * 7 / 100;
-            this.DGV01.Columns[6].Width = this.DGV01.Width * 7 / 100;
-            this.DGV01.Columns[7].Width = this.DGV01.Width * 7 / 100;
-            this.DGV01.Columns[8].Width = this.DGV01.Width * 7 / 100;
-            this.DGV01.Columns[9].Width = this.DGV01.Width * 7 / 100;
-            this.DGV01.Columns[10].Width = this.DGV01.Width * 7 / 100;
-            this.DGV01.Columns[11].Width = this.DGV01.Width * 7 / 100;
-            this.DGV01.Columns[12].Width = this.DGV01.Width * 7 / 100;
-
-            // One AddCol_* call per grid column, in column order (16 for DGV01). The Decimal(15)
-            // entries fall on the mark columns 2, 3, 5, 7, 8 and 10.
-            this.DGV01.AddCol_NullCls();
-            this.DGV01.AddCol_NullCls();
-
-            this.DGV01.AddCol_Decimal(15);
-            this.DGV01.AddCol_Decimal(15);
-            this.DGV01.AddCol_NullCls();
-            this.DGV01.AddCol_Decimal(15);
-            this.DGV01.AddCol_NullCls();
-
-            this.DGV01.AddCol_Decimal(15);
-            this.DGV01.AddCol_Decimal(15);
-            this.DGV01.AddCol_NullCls();
-            this.DGV01.AddCol_Decimal(15);
-            this.DGV01.AddCol_NullCls();
-
-            this.DGV01.AddCol_NullCls();
-            this.DGV01.AddCol_NullCls();
-            this.DGV01.AddCol_NullCls();
-            this.DGV01.AddCol_NullCls();
+            Grid_LayOut(this.DGV01);
 
             this.bTL01 = true;
         }
@@ -357,44 +364,7 @@ namespace TormeNex
 
         private void tb03_LayOut()
         {
-            this.DGV03.lDGVType = 3;
-
-            this.DGV03.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
-            this.DGV03.Columns[0].Width = this.DGV03.Width * 4 / 100;
-            this.DGV03.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            this.DGV03.Columns[2].Width = this.DGV03.Width * 7 / 100;
-            this.DGV03.Columns[3].Width = this.DGV03.Width * 7 / 100;
-            this.DGV03.Columns[4].Width = this.DGV03.Width * 7 / 100;
-            this.DGV03.Columns[5].Width = this.DGV03.Width * 7 / 100;
-            this.DGV03.Columns[6].Width = this.DGV03.Width * 7 / 100;
-            this.DGV03.Columns[7].Width = this.DGV03.Width * 7 / 100;
-            this.DGV03.Columns[8].Width = this.DGV03.Width * 7 / 100;
-            this.DGV03.Columns[9].Width = this.DGV03.Width * 7 / 100;
-            this.DGV03.Columns[10].Width = this.DGV03.Width * 7 / 100;
-            this.DGV03.Columns[11].Width = this.DGV03.Width * 7 / 100;
-            this.DGV03.Columns[12].Width = this.DGV03.Width * 7 / 100;
-
-            // Sixteen entries, one per DGV03 column. The Decimal entries fall on the grade columns
-            // 2, 3, 5, 7, 8 and 10.
-            this.DGV03.AddCol_NullCls();
-            this.DGV03.AddCol_NullCls();
-
-            this.DGV03.AddCol_Decimal(15);
-            this.DGV03.AddCol_Decimal(15);
-            this.DGV03.AddCol_NullCls();
-            this.DGV03.AddCol_Decimal(15);
-            this.DGV03.AddCol_NullCls();
-
-            this.DGV03.AddCol_Decimal(15);
-            this.DGV03.AddCol_Decimal(15);
-            this.DGV03.AddCol_NullCls();
-            this.DGV03.AddCol_Decimal(15);
-            this.DGV03.AddCol_NullCls();
-
-            this.DGV03.AddCol_NullCls();
-            this.DGV03.AddCol_NullCls();
-            this.DGV03.AddCol_NullCls();
-            this.DGV03.AddCol_NullCls();
+            Grid_LayOut(this.DGV03);
 
             this.bTL03 = true;
         }
