@@ -37,7 +37,7 @@ namespace TormeNex.Tests
                     catch (Exception e) { ex = e; }
                     finally
                     {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) Dispose_Form(f);
                         MsgBox.Stop();
                         done.Set();
                     }
@@ -45,6 +45,21 @@ namespace TormeNex.Tests
                 done.Wait();
             }
             if (ex != null) throw new Exception("on the UI thread: " + ex.Message, ex);
+        }
+
+        /// <summary>
+        /// disposes a form and the components it holds outside its controls (menus made in code),
+        /// here on the UI thread rather than in a finalizer when the test domain unloads
+        /// </summary>
+        private static void Dispose_Form(Form pForm)
+        {
+            List<IDisposable> comps = new List<IDisposable>();
+            for (Type t = pForm.GetType(); t != typeof(Form); t = t.BaseType)
+                foreach (FieldInfo fi in t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
+                    if (typeof(System.ComponentModel.Component).IsAssignableFrom(fi.FieldType) && fi.GetValue(pForm) is IDisposable d)
+                        comps.Add(d);
+            pForm.Dispose();
+            foreach (IDisposable d in comps) d.Dispose();
         }
 
         /// <summary>lets the form handle its pending messages</summary>
