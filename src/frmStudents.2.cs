@@ -65,7 +65,7 @@ namespace TormeNex
         private void btn_Search_Click(object sender, EventArgs e)
         {
             string sAANUMB="";
-            for (int i = 0; i <= groupRadioButtons.GetUpperBound(0); i++) if (groupRadioButtons[i].Checked) { sAANUMB = groupRadioButtons[i].Tag.ToString(); break; }
+            for (int i = 0; i <= groupRadioButtons.GetUpperBound(0); i++) if (groupRadioButtons[i].Visible && groupRadioButtons[i].Checked) { sAANUMB = groupRadioButtons[i].Tag.ToString(); break; }
             Fill_Data00(combClas00.SelectedValue == null ? "" : combClas00.SelectedValue.ToString()=="System.Data.DataRowView"?"":combClas00.SelectedValue.ToString(), sAANUMB, sLetter);
         }
         private void combSClas00_SelectedValueChanged(object sender, EventArgs e)

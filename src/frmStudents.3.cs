@@ -169,6 +169,7 @@ namespace TormeNex
             string sSTDN = oRea01.GetValue(oRea01.GetOrdinal("ADSTDN")).ToString().Trim();
             if (sSTDN.Length != 0) combADSTDN01.Text = sSTDN;
 
+            combADSCTP01.Text=oRea01.GetValue(oRea01.GetOrdinal("ADSCTP")).ToString().Trim();
             combADSCPR01.Text=oRea01.GetValue(oRea01.GetOrdinal("ADSCPR")).ToString().Trim();
 			combADSCAR01.Text=oRea01.GetValue(oRea01.GetOrdinal("ADSCAR")).ToString().Trim();
 			combADSCNM01.Text=oRea01.GetValue(oRea01.GetOrdinal("ADSCNM")).ToString().Trim();

@@ -233,7 +233,9 @@ namespace TormeNex
 				oleDbDataReader2.Dispose();
 				oleDbCommand2.Dispose();
 				oleDbConnection2.Dispose();
+				var sADMOOC = Convert.ToString(combADMOOC01.SelectedValue);
 				Fill_combADDEOC01();
+				combADMOOC01.SelectedValue = sADMOOC;
 				combADDEOC01.SelectedValue = num2.ToString("0000000000");
 			}
 			else if (sTag == "tgADMOOC01")
@@ -258,7 +260,9 @@ namespace TormeNex
 				oleDbDataReader3.Dispose();
 				oleDbCommand3.Dispose();
 				oleDbConnection3.Dispose();
+				var sADDEOC = Convert.ToString(combADDEOC01.SelectedValue);
 				Fill_combADDEOC01();
+				combADDEOC01.SelectedValue = sADDEOC;
 				combADMOOC01.SelectedValue = num3.ToString("0000000000");
 			}
 		}
@@ -357,11 +361,13 @@ namespace TormeNex
 		{
 			frmADLSNM_Help frmADLSNM_Help = new frmADLSNM_Help();
 			// The list is refilled whether or not the dialog returns OK. A selection is applied
-			// only on OK.
+			// only on OK; otherwise the combo keeps the school it had.
 			if (frmADLSNM_Help.ShowDialog() != DialogResult.OK)
 			{
 				bcombADLSNM01_V = true;
+				var sAQNUMB = Convert.ToString(combADLSNM01.SelectedValue);
 				Fill_combADLSNM01();
+				combADLSNM01.SelectedValue = sAQNUMB;
 				return;
 			}
 			var sAQNUMB00_Sel = frmADLSNM_Help.sAQNUMB00_Sel;
@@ -391,7 +397,7 @@ namespace TormeNex
 			var text = "";
 			for (var i = 0; i <= groupRadioButtons.GetUpperBound(0); i++)
 			{
-				if (groupRadioButtons[i].Checked)
+				if (groupRadioButtons[i].Visible && groupRadioButtons[i].Checked)
 				{
 					text = groupRadioButtons[i].Tag.ToString();
 					break;
@@ -449,7 +455,7 @@ namespace TormeNex
 			var text = "";
 			for (var i = 0; i <= groupRadioButtons.GetUpperBound(0); i++)
 			{
-				if (groupRadioButtons[i].Checked)
+				if (groupRadioButtons[i].Visible && groupRadioButtons[i].Checked)
 				{
 					text = groupRadioButtons[i].Tag.ToString();
 					break;

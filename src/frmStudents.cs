@@ -590,6 +590,8 @@ namespace TormeNex
             combADCLAS01.ValueMember = "F01";
             combADCLAS01.EndUpdate();
             combADCLAS01.ResumeLayout();
+            // Mono raises no SelectedValueChanged for the binding: the shown class's sections are filled here.
+            combADCLAS01_SelectedValueChanged(null, null);
 
             var cnn = new OleDbConnection(cls_Static.sConStr);
             cnn.Open();

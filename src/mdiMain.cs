@@ -21,7 +21,6 @@ namespace TormeNex
             RightToLeftLayout = true;
             WindowState = FormWindowState.Maximized;
             Text = cls_Static.sSchoolName + " - " + cls_Static.sSchoolYear + " - " + cls_Static.sUser;
-            FormClosing += mdiMain_FormClosing;
 
             // Pupils
             Add_Entry("التلاميذ", () => new frmStudents());
@@ -78,10 +77,12 @@ namespace TormeNex
             return mnuItem;
         }
 
-        private void mdiMain_FormClosing(object sender, FormClosingEventArgs e)
+        protected override void WndProc(ref Message m)
         {
-            // Children that cancel their own closing (to go back to their list) let go now.
-            cls_Static.bForceClose = true;
+            // The close request (WM_CLOSE) asks the children before this window's FormClosing:
+            // children that cancel their own closing (to go back to their list) let go from here.
+            if (m.Msg == 0x0010) cls_Static.bForceClose = true;
+            base.WndProc(ref m);
         }
     }
 }

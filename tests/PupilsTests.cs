@@ -135,6 +135,14 @@ namespace TormeNex.Tests
                     Assert.Equal(new[] { "بشير" }, Names(f));
                     Ui.Get<Button>(f, "btn_sSearch").PerformClick();
                     Ui.Get<ComboBoxN>(f, "combClas00").SelectedIndex = 0;
+                    // back on all classes no section button shows: the boxes and the search take no section
+                    Ui.Get<TextBox>(f, "txtSADNAME00").Text = "ام";
+                    Assert.Equal(new[] { "امين" }, Names(f));
+                    Ui.Get<Button>(f, "btn_Search").PerformClick();
+                    Assert.Equal(new[] { "امين" }, Names(f));
+                    Ui.Get<Button>(f, "btn_sSearch").PerformClick();
+                    Ui.Get<TextBox>(f, "txtSADLAST00").Text = "حد";
+                    Assert.Equal(new[] { "امين" }, Names(f));
                     Ui.Get<TextBox>(f, "txtSADLAST00").Text = "خو";
                     Assert.Equal(new[] { "أحمد", "بشير" }, Names(f));
                     Ui.Get<TextBox>(f, "txtSADFATH00").Text = "سم";
@@ -219,6 +227,25 @@ namespace TormeNex.Tests
         }
 
         [Fact]
+        public void J6_Edit_A_Pupil_Of_The_First_Class_Keeps_His_Section_And_Previous_School_Type()
+        {
+            using (TestDb db = new TestDb())
+            {
+                string n1 = db.Add_Pupil("فادي", "عون", "KG1", "00");
+                db.Exec("UPDATE CSADPT SET ADSCTP='خاص مجاني' WHERE ADNUMB=?", n1);
+                Ui.Run(() =>
+                {
+                    frmStudents f = Open();
+                    Edit(f, "فادي");
+                    Assert.Equal("00", Ui.Get<ComboBoxN>(f, "combADGROU01").SelectedValue);
+                    Save(f);
+                });
+                DataRow r = db.Year("SELECT ADAANB,ADABNB,ADSCTP FROM CSADPT WHERE ADNUMB=?", n1).Rows[0];
+                Assert.Equal(new object[] { "KG1", "00", "خاص مجاني" }, r.ItemArray);
+            }
+        }
+
+        [Fact]
         public void J7_Delete_A_Pupil_Removes_Him_And_His_Photo_And_Renumbers()
         {
             using (TestDb db = new TestDb())
@@ -293,15 +320,21 @@ namespace TormeNex.Tests
                     area.SelectedValue = "0000000003";
                     Add_Lookup(f, "combADCITY01", "combADCITY01_MouseDown", "الحدث");
                     Assert.Equal("0000000001", Ui.Get<ComboBoxN>(f, "combADCITY01").SelectedValue);
+                    // a new occupation for one parent leaves the other's choice as it was
+                    Ui.Get<ComboBoxN>(f, "combADMOOC01").SelectedValue = "0000000002";
                     Add_Lookup(f, "combADDEOC01", "combADDEOC01_MouseDown", "محام");
+                    Assert.Equal("0000000006", Ui.Get<ComboBoxN>(f, "combADDEOC01").SelectedValue);
+                    Assert.Equal("0000000002", Ui.Get<ComboBoxN>(f, "combADMOOC01").SelectedValue);
+                    Add_Lookup(f, "combADMOOC01", "combADMOOC01_MouseDown", "سائق");
+                    Assert.Equal("0000000007", Ui.Get<ComboBoxN>(f, "combADMOOC01").SelectedValue);
                     Assert.Equal("0000000006", Ui.Get<ComboBoxN>(f, "combADDEOC01").SelectedValue);
                     Save(f);
                 });
                 DataRow t = db.Year("SELECT * FROM CSATPT").Rows[0];
                 Assert.Equal(new object[] { "0000000001", "الحدث", "0000000003", "0000000002" }, new[] { t["ATNUMB"], t["ATNAME"], t["ATASNB"], t["ATARNB"] });
                 Assert.Equal("محام", db.Year("SELECT APNAME FROM CSAPPT WHERE APNUMB='0000000006'").Rows[0][0]);
-                DataRow r = db.Year("SELECT ADPROV,ADAREA,ADCITY,ADDEOC FROM CSADPT WHERE ADNAME='رامي'").Rows[0];
-                Assert.Equal(new object[] { "0000000002", "0000000003", "0000000001", "0000000006" }, r.ItemArray);
+                DataRow r = db.Year("SELECT ADPROV,ADAREA,ADCITY,ADDEOC,ADMOOC FROM CSADPT WHERE ADNAME='رامي'").Rows[0];
+                Assert.Equal(new object[] { "0000000002", "0000000003", "0000000001", "0000000006", "0000000007" }, r.ItemArray);
             }
         }
 
@@ -317,6 +350,11 @@ namespace TormeNex.Tests
                     frmStudents f = Open();
                     Ui.Get<Button>(f, "butNew00").PerformClick();
                     Type_Names(f, "رامي", "حداد");
+                    // leaving the list without choosing keeps the pupil's school (none here, then the chosen one)
+                    Action exit = () => With_Dialog<frmADLSNM_Help>(() => Ui.Call(f, "butADLSNM01_Help_Click", null, EventArgs.Empty), d => Ui.Get<Button>(d, "butCancel").PerformClick());
+                    exit();
+                    Assert.Equal("", Ui.Get<ComboBoxN>(f, "combADLSNM01").SelectedValue);
+                    Assert.Equal("", Ui.Get<cs_txtBox>(f, "cs_txtADLSNU01").txtBox.Text);
                     With_Dialog<frmADLSNM_Help>(() => Ui.Call(f, "butADLSNM01_Help_Click", null, EventArgs.Empty), d =>
                     {
                         DataGridView grid = Ui.Get<DataGridView>(d, "DGV00");
@@ -344,6 +382,7 @@ namespace TormeNex.Tests
                         grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(x => x.Cells[1].Value.ToString() == "مدرسة النور").Cells[1];
                         Ui.Get<Button>(d, "butSel00").PerformClick();
                     });
+                    exit();
                     Assert.Equal("0000000003", Ui.Get<ComboBoxN>(f, "combADLSNM01").SelectedValue);
                     Assert.Equal("3333", Ui.Get<cs_txtBox>(f, "cs_txtADLSNU01").txtBox.Text);
                     Save(f);

@@ -152,6 +152,8 @@ namespace TormeNex.Tests
                     Ui.Get<Button>(child, "butNew00").PerformClick();
                     child.Close();
                     Assert.False(child.IsDisposed);
+                    // one close of the main window ends it while the child shows its entry page
+                    Ui.Get<Button>(child, "butNew00").PerformClick();
                     main.Close();
                     Ui.Pump();
                     Assert.True(cls_Static.bForceClose);
