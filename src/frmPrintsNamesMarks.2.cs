@@ -426,7 +426,7 @@ namespace TormeNex
             if (DTStud00.Rows.Count == 0 || j00 == 0)
                 sAvr = "";
             else
-                sAvr = cls_Static.sMarkDispValue((decimal)j00 * 100 / DTStud00.Rows.Count);
+                sAvr = cls_Static.sMarkDispValue((decimal)j00 * 100 / aiMarkCount.Sum());
             //--
             rp[143] = new ReportParameter("psStudCountPassPercAvr", sAvr);
             //--

@@ -86,7 +86,7 @@ namespace TormeNex
                         if (cls_Static.iSN == 3060)
                             Print_Avr_C_01_03(sAANUMB00, sABNUMB00, rbD1Details00.Text, "D1");
                         else
-                            Print_Avr(sAANUMB00, sABNUMB00, rbD1Details00.Text, "D1");
+                            Print_Det(sAANUMB00, sABNUMB00, rbD1Details00.Text, "D1");
                         break;
                 }
             }
@@ -139,10 +139,10 @@ namespace TormeNex
                     case "KG3":
                         if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, rbD2Details00.Text, "D2");
                         break;
-                    // This default has no installation check, so 3060 also goes through Print_Avr
+                    // This default has no installation check, so 3060 also goes through Print_Det
                     // for this report.
                     default:
-                        Print_Avr(sAANUMB00, sABNUMB00, rbD2Details00.Text, "D2");
+                        Print_Det(sAANUMB00, sABNUMB00, rbD2Details00.Text, "D2");
                         break;
                 }
             }

@@ -225,6 +225,11 @@ namespace TormeNex.Tests
                     db.Add_Mark(sA, "0000000001", "AGD3AV", "18", "01");
                     db.Add_Mark(sA, "0000000001", "AGD3AV", "50");
                     db.Add_Mark(sA, "0000000001", "AGD3P1", "12");
+                    db.Add_Mark(sA, "0000000001", "AGS1AV", "4", "06");     // part 06 (/5)
+                    db.Add_Mark(sA, "0000000001", "AGD1AV", "45");
+                    db.Add_Mark(sA, "0000000001", "AGD1P1", "11");
+                    db.Add_Mark(sB, "0000000001", "AGD2AV", "40");
+                    db.Add_Mark(sB, "0000000001", "AGD2P1", "9");
 
                     frmPrintsNamesMarks f = Open("01");
                     Assert.False(Ui.Get<RadioButton>(f, "rdGrp00").Visible);
@@ -247,6 +252,19 @@ namespace TormeNex.Tests
                     Assert.Equal("اللغة العربية - القراءة", Par(r, "psAENAME00"));
                     Assert.Equal(new[] { "15.00", "8.00" }, new[] { Par(r, "psMarkMax00"), Par(r, "psMarkMin00") });
                     Assert.Equal("", Par(r, "psMarkMax01"));
+                    // 2 of the 3 marks counted pass (15/20 and 4/5; 8/20 does not).
+                    Assert.Equal("2", Par(r, "psStudCountPassTTL"));
+                    Assert.Equal("66.67", Par(r, "psStudCountPassPercAvr"));
+
+                    // Periods 1 and 2 in detail (whole subjects).
+                    foreach (string s in new[] { "D1", "D2" })
+                    {
+                        Ui.Get<RadioButton>(f, "rb" + s + "Details00").Checked = true;
+                        r = Print(f);
+                        Assert.Equal("TormeNex.rptNamesMarks_Det.rdlc", r.reportViewer1.ShownReportName);
+                        DataRow d = Rows(r).Rows[s == "D1" ? 0 : 1];
+                        Assert.Equal(s == "D1" ? new object[] { "11.00", "45.00" } : new object[] { "9.00", "40.00" }, new[] { d["sP1_00"], d["sAvr_00"] });
+                    }
 
                     // Period 3 average (a part in the first column), then its details (whole subjects).
                     Ui.Get<Button>(f, "butCancel").PerformClick();
