@@ -252,30 +252,42 @@ namespace TormeNex
             }
         }
 
+        /// <summary>
+        /// The grid whose right-click opened cMenu01: DGV02 on the 2S2E sheet, otherwise DGV01.
+        /// </summary>
+        private DGVN cMenu01_DGV() { return cMenu01.SourceControl == DGV02 ? DGV02 : DGV01; }
+
+        /// <summary>
+        /// Marks a row of the menu's grid as changed and recomputes it, with that grid's handlers.
+        /// </summary>
+        private void cMenu01_Edited(int piRow, int piCol)
+        {
+            if (cMenu01_DGV() == DGV02) { DGV02_EditRowChanged(piRow); DGV02_AfterEdit(piRow, piCol); }
+            else { DGV01_EditRowChanged(piRow); DGV01_AfterEdit(piRow, piCol); }
+        }
+
         private void cMenu01Clear_Click(object sender, EventArgs e)
         {
             // Columns 0 and 1 are never cleared. Every value is blanked first, and row totals are
             // recomputed in a second pass, so each recalculation sees all the cleared cells.
-            foreach(DataGridViewTextBoxCell oCell in DGV01.SelectedCells)
+            foreach(DataGridViewTextBoxCell oCell in cMenu01_DGV().SelectedCells)
             {
                 if (oCell.ColumnIndex == 0) continue; if (oCell.ColumnIndex == 1) continue;
 
                 oCell.Value = "";
             }
 
-            foreach (DataGridViewTextBoxCell oCell in DGV01.SelectedCells)
+            foreach (DataGridViewTextBoxCell oCell in cMenu01_DGV().SelectedCells)
             {
                 if (oCell.ColumnIndex == 0) continue; if (oCell.ColumnIndex == 1) continue;
 
-                DGV01_EditRowChanged(oCell.RowIndex);
-
-                DGV01_AfterEdit(oCell.RowIndex, oCell.ColumnIndex);
+                cMenu01_Edited(oCell.RowIndex, oCell.ColumnIndex);
             }
         }
 
         private void cMenu01Copy_Click(object sender, EventArgs e)
         {
-            Clipboard.SetDataObject((Object)DGV01.GetClipboardContent());
+            Clipboard.SetDataObject((Object)cMenu01_DGV().GetClipboardContent());
         }
 
         private void cMenu01Paste_Click(object sender, EventArgs e)
@@ -297,13 +309,11 @@ namespace TormeNex
 
                 // Lines past the last grid row are ignored. Pasting starts at row 0 whatever row
                 // is selected.
-                iR01 += 1; if (iR01 >= DGV01.Rows.Count) return;
+                iR01 += 1; if (iR01 >= cMenu01_DGV().Rows.Count) return;
 
-                DGV01.Rows[iR01].Cells[iMCol01].Value = cls_Static.Filter_NonNumeric(sTxt01);
+                cMenu01_DGV().Rows[iR01].Cells[iMCol01].Value = cls_Static.Filter_NonNumeric(sTxt01);
 
-                DGV01_AfterEdit(iR01, iMCol01);
-
-                DGV01_EditRowChanged(iR01);
+                cMenu01_Edited(iR01, iMCol01);
             }
         }
 
@@ -324,22 +334,25 @@ namespace TormeNex
         }
 
         /// <summary>
-        /// Rescales every mark in iMCol01 from the given maximum to the form's maximum. For
+        /// Rescales every mark in iMCol01 of the menu's grid from the given maximum to that grid's
+        /// maximum (txtAFMXMA01, or txtAFMXMA02 on the 2S2E sheet). For
         /// example, 30 out of 40 rescaled to 20 gives 20 * 30 / 40 = 15, which is then passed
         /// through decValue25.
         /// </summary>
         private void TransferFromMarkMax01(int piMarkMax_from)
         {
-            int iMarkMax_to = cls_Static.iValue(txtAFMXMA01.Text); if (iMarkMax_to == 0) iMarkMax_to = cls_Static.iValue(txtAFMXMA01.Text);
+            DGVN oDGV = cMenu01_DGV(); string sMax_to = (oDGV == DGV02 ? txtAFMXMA02 : txtAFMXMA01).Text;
+
+            int iMarkMax_to = cls_Static.iValue(sMax_to); if (iMarkMax_to == 0) iMarkMax_to = cls_Static.iValue(sMax_to);
 
             // Without a target maximum nothing is changed.
             if (iMarkMax_to == 0) return;
 
             string sMark; decimal decMark;
 
-            for (int iR01 = 0; iR01 < DGV01.Rows.Count; iR01++)
+            for (int iR01 = 0; iR01 < oDGV.Rows.Count; iR01++)
             {
-                if (DGV01.Rows[iR01].Cells[iMCol01].Value == null) sMark = ""; else sMark = DGV01.Rows[iR01].Cells[iMCol01].Value.ToString();
+                if (oDGV.Rows[iR01].Cells[iMCol01].Value == null) sMark = ""; else sMark = oDGV.Rows[iR01].Cells[iMCol01].Value.ToString();
 
                 // Empty, zero and negative marks are left as they are.
                 decMark = cls_Static.decValue(sMark); if (decMark <= 0) continue;
@@ -347,11 +360,9 @@ namespace TormeNex
                 // Multiplying before dividing keeps the precision of the decimal result.
                 decMark = iMarkMax_to * decMark / piMarkMax_from; decMark = cls_Static.decValue25(decMark);
 
-                DGV01.Rows[iR01].Cells[iMCol01].Value = cls_Static.sMarkDispValue(decMark);
+                oDGV.Rows[iR01].Cells[iMCol01].Value = cls_Static.sMarkDispValue(decMark);
 
-                DGV01_AfterEdit(iR01, iMCol01);
-
-                DGV01_EditRowChanged(iR01);
+                cMenu01_Edited(iR01, iMCol01);
             }
         }
 

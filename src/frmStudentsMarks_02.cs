@@ -479,6 +479,7 @@ namespace TormeNex
 				//Column_11
 				DGV02.Rows[iRw].Cells[11].Value = "";
 			}
+			lblStudCnt.Text = DGV02.RowCount.ToString();
 			oReader.Dispose();
 			oCmd.Dispose();
 			oConn.Dispose();

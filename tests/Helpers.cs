@@ -68,6 +68,22 @@ namespace TormeNex.Tests
             for (int i = 0; i < 5; i++) Application.DoEvents();
         }
 
+        /// <summary>
+        /// a right-click on a control: its press (OnMouseDown raises MouseDown), then the request
+        /// Mono sends on the release, which shows the control's ContextMenuStrip and sets its
+        /// SourceControl. The release's click is left out: Mono's grid sorts on a header's click of
+        /// any button, Windows' on a left click only.
+        /// </summary>
+        public static void Right_Click(Control pControl, System.Drawing.Point pAt)
+        {
+            BindingFlags bf = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(Control).GetMethod("OnMouseDown", bf).Invoke(pControl, new object[] { new MouseEventArgs(MouseButtons.Right, 1, pAt.X, pAt.Y, 0) });
+            System.Drawing.Point p = pControl.PointToScreen(pAt);
+            Message m = Message.Create(pControl.Handle, 0x007B, pControl.Handle, (IntPtr)((p.Y << 16) | (p.X & 0xFFFF))); // WM_CONTEXTMENU
+            typeof(Control).GetMethod("WndProc", bf).Invoke(pControl, new object[] { m });
+            Pump();
+        }
+
         /// <summary>a control of a form by its field name</summary>
         public static T Get<T>(object pForm, string psName)
         {

@@ -60,11 +60,10 @@ namespace TormeNex.Tests
         }
 
         /// <summary>a right-click on a cell of a grid (piRow -1: on the column's header)</summary>
-        private static void Right_Click(Form pForm, DataGridView pGrid, string psHandler, int piRow, int piCol)
+        private static void Right_Click(DataGridView pGrid, int piRow, int piCol)
         {
             Rectangle rc = pGrid.GetCellDisplayRectangle(piCol, piRow, false);
-            Ui.Call(pForm, psHandler, pGrid, new MouseEventArgs(MouseButtons.Right, 1, rc.X + rc.Width / 2, rc.Y + rc.Height / 2, 0));
-            Ui.Pump();
+            Ui.Right_Click(pGrid, new Point(rc.X + rc.Width / 2, rc.Y + rc.Height / 2));
         }
 
         private static string[] Col(DataGridView pGrid, int piCol)
@@ -195,7 +194,7 @@ namespace TormeNex.Tests
                     Assert.Equal(new[] { "42.00", "7.00", "" }, Col(g, 2));
 
                     // the marks were given out of 90: 60 * 42 / 90 = 28, 60 * 7 / 90 = 4.67 → 4.75
-                    Right_Click(f, g, "DGV01_MouseDown", -1, 2);
+                    Right_Click(g, -1, 2);
                     Ui.Get<ToolStripTextBox>(f, "cMenu01TransferFromMarkMax").Text = "90";
                     Ui.Call(f, "cMenu01TransferFromMarkMax_KeyPress", null, new KeyPressEventArgs('\r'));
                     Assert.Equal(new[] { "28.00", "4.75", "" }, Col(g, 2));
@@ -203,18 +202,19 @@ namespace TormeNex.Tests
                     Assert.Equal(new[] { "1", "1", "" }, Col(g, 15));
 
                     // copied column 2 pasted into column 3
-                    Right_Click(f, g, "DGV01_MouseDown", -1, 2);
+                    Right_Click(g, -1, 2);
                     Ui.Get<ToolStripMenuItem>(f, "cMenu01Copy").PerformClick();
-                    Right_Click(f, g, "DGV01_MouseDown", -1, 3);
+                    Right_Click(g, -1, 3);
                     Assert.True(Ui.Get<ToolStripMenuItem>(f, "cMenu01Paste").Available);
                     Ui.Get<ToolStripMenuItem>(f, "cMenu01Paste").PerformClick();
                     Assert.Equal(new[] { "28.00", "4.75", "" }, Col(g, 3));
 
-                    // one cell cleared: its average comes from the other mark alone
-                    Right_Click(f, g, "DGV01_MouseDown", 0, 2);
+                    // one cell cleared: its average comes from the other mark alone, also once the cell is left
+                    Right_Click(g, 0, 2);
                     Ui.Get<ToolStripMenuItem>(f, "cMenu01Clear").PerformClick();
-                    Assert.Equal(new[] { "", "28.00", "28.00" }, new[] { Cell(g, 0, 2), Cell(g, 0, 3), Cell(g, 0, 4) });
                     Ui.Get<ContextMenuStrip>(f, "cMenu01").Close();
+                    g.CurrentCell = g.Rows[1].Cells[2];
+                    Assert.Equal(new[] { "", "28.00", "28.00" }, new[] { Cell(g, 0, 2), Cell(g, 0, 3), Cell(g, 0, 4) });
 
                     MsgBox.Answer(DialogResult.Yes);
                     Click(f, "butSave");
@@ -268,6 +268,8 @@ namespace TormeNex.Tests
                     string pC = db.Add_Pupil("رامي", "حسن", "SB", "00");
                     string pD = db.Add_Pupil("ريم", "حسن", "09", "01", "F");
                     db.Add_Pupil("نور", "حسن", "02", "00", "F");
+                    db.Add_Pupil("سلمى", "حسن", "09", "01", "F");
+                    db.Exec("UPDATE CSAFPT SET AFMXMA='20' WHERE AFAANB='09' AND AFAENB='0000000001'");
                     MsgBox.Answer(DialogResult.Yes);
                     mdiMain main = new mdiMain();
                     main.Show();
@@ -294,11 +296,22 @@ namespace TormeNex.Tests
                     DataTable dt = db.Year("SELECT AGD1AV,AGD2AV,AGD12A,AGS1E1,AGS1AV,AGD3AV,AGD4AV,AGD34A,AGS2E2,AGS2AV,AGS12A FROM CSAGPT WHERE AGADNB=?", pA);
                     Assert.Equal(new object[] { "10", "14", "12", "16", "14", "8", "10", "9", "12", "10.5", "12.25" }, dt.Rows[0].ItemArray);
 
+                    // one mark cleared from the menu: the averages and the saved row go without it
+                    Pick(f, "07", 0, 0, "butMark00");
+                    Right_Click(g, 0, 10);
+                    Ui.Get<ToolStripMenuItem>(f, "cMenu01Clear").PerformClick();
+                    Ui.Get<ContextMenuStrip>(f, "cMenu01").Close();
+                    Click(f, "butSave");
+                    dt = db.Year("SELECT AGS2E2,AGS2AV,AGS12A FROM CSAGPT WHERE AGADNB=?", pA);
+                    Assert.Equal(new object[] { "", "9", "11.5" }, dt.Rows[0].ItemArray);
+
                     // all of a row's marks cleared: its row is deleted; a zero is a mark and stays
                     Pick(f, "07", 0, 0, "butMark00");
                     g.ClearSelection();
                     foreach (int i in new[] { 2, 3, 5, 7, 8, 10 }) g.Rows[0].Cells[i].Selected = true;
-                    Right_Click(f, g, "DGV01_MouseDown", 0, 2);
+                    // the form's handler alone: Mono's grid narrows the selection to the pressed cell
+                    Rectangle rc = g.GetCellDisplayRectangle(2, 0, false);
+                    Ui.Call(f, "DGV01_MouseDown", g, new MouseEventArgs(MouseButtons.Right, 1, rc.X + rc.Width / 2, rc.Y + rc.Height / 2, 0));
                     Ui.Get<ToolStripMenuItem>(f, "cMenu01Clear").PerformClick();
                     Ui.Get<ContextMenuStrip>(f, "cMenu01").Close();
                     Assert.Equal("", Cell(g, 0, 12));
@@ -336,6 +349,7 @@ namespace TormeNex.Tests
                     // 2S2E outside 01-06: its own sheet
                     Pick(f, "09", 1, 0, "butMark00");
                     Assert.Same(Ui.Get<TabPage>(f, "tbc02"), Ui.Get<TabControl>(f, "tbc").TabPages[0]);
+                    Assert.Equal("2", Ui.Get<Label>(f, "lblStudCnt").Text);
                     DGVN g2 = Ui.Get<DGVN>(f, "DGV02");
                     Type(g2, 0, 2, "12");
                     Type(g2, 0, 3, "14");
@@ -345,6 +359,22 @@ namespace TormeNex.Tests
                     Click(f, "butSave");
                     dt = db.Year("SELECT AGD1AV,AGD12A,AGS1E1,AGS1AV,AGD3AV,AGD34A,AGS2E2,AGS2AV,AGS12A FROM CSAGPT WHERE AGADNB=?", pD);
                     Assert.Equal(new object[] { "12", "12", "14", "13", "10", "10", "16", "13", "13" }, dt.Rows[0].ItemArray);
+
+                    // reopened: the menu acts on this grid (a cell cleared, E1 copied onto D3, D3 rescaled from 40 to 20)
+                    Click(f, "butMark00");
+                    Right_Click(g2, 0, 2);
+                    Ui.Get<ToolStripMenuItem>(f, "cMenu01Clear").PerformClick();
+                    Right_Click(g2, -1, 3);
+                    Ui.Get<ToolStripMenuItem>(f, "cMenu01Copy").PerformClick();
+                    Right_Click(g2, -1, 5);
+                    Ui.Get<ToolStripMenuItem>(f, "cMenu01Paste").PerformClick();
+                    Assert.Equal("14.00", Cell(g2, 0, 5));
+                    Ui.Get<ToolStripTextBox>(f, "cMenu01TransferFromMarkMax").Text = "40";
+                    Ui.Call(f, "cMenu01TransferFromMarkMax_KeyPress", null, new KeyPressEventArgs('\r'));
+                    Assert.Equal(new[] { "", "14.00", "14.00", "7.00", "16.00", "11.50", "12.75" }, Enumerable.Range(2, 7).Select(i => Cell(g2, 0, i)).ToArray());
+                    Click(f, "butSave");
+                    dt = db.Year("SELECT AGD1AV,AGD12A,AGS1E1,AGS1AV,AGD3AV,AGD34A,AGS2E2,AGS2AV,AGS12A FROM CSAGPT WHERE AGADNB=?", pD);
+                    Assert.Equal(new object[] { "", "", "14", "14", "7", "7", "16", "11.5", "12.75" }, dt.Rows[0].ItemArray);
                 });
         }
 

@@ -217,13 +217,14 @@ namespace TormeNex.Tests
                     foreach (int[] rc in new[] { new[] { iAli, 0 }, new[] { iBilal, 1 } })
                     {
                         Rectangle r = g.GetCellDisplayRectangle(4, rc[0], false);
-                        Ui.Call(f, "DGV00_MouseDown", g, new MouseEventArgs(MouseButtons.Right, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+                        Ui.Right_Click(g, new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
                         Ui.Get<ToolStripMenuItem>(f, rc[1] == 0 ? "cMenu00Copy" : "cMenu00Paste").PerformClick();
                         menu.Close();
                     }
                     Assert.Equal("70-123456", g.Rows[iBilal].Cells[4].Value);
 
                     MsgBox.Answer();
+                    Ui.Get<Button>(f, "butSave00").Focus();
                     Ui.Get<Button>(f, "butSave00").PerformClick();
                     Assert.Equal(new[] { "Confirm ? " }, MsgBox.Texts);
                     DataTable dt = db.Year("SELECT ADNUMB,ADTELE,ADDEAD,ADMOTE FROM CSADPT ORDER BY ADNUMB");
