@@ -468,6 +468,7 @@ namespace TormeNex
             // If the entry has been removed in the meantime, the form stays in "new" mode.
             if (!dr.Read())
             {
+                sANINDX00 = "";
                 dr.Dispose();
                 cmd.Dispose();
                 conn.Dispose();
@@ -555,6 +556,7 @@ namespace TormeNex
             iTop = DGV00.FirstDisplayedScrollingRowIndex;
             tbc.SelectedTab = tbc00;
             if (iTop >= 0 && iTop < DGV00.Rows.Count) DGV00.FirstDisplayedScrollingRowIndex = iTop;
+            DGV00.CurrentCell = null;
             if (iNextRow >= 0 && iNextRow < DGV00.Rows.Count) DGV00.CurrentCell = DGV00.Rows[iNextRow].Cells[0];
             //---------
         }
