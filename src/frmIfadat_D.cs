@@ -432,9 +432,10 @@ namespace TormeNex
 
         private void butYearEnd00_Click(object sender, EventArgs e)
         {
-            // With no current row, iRow00 keeps the index from the last selection. With an empty
-            // grid, the Rows lookup below throws.
+            // With no current row, iRow00 keeps the index from the last selection. An index that
+            // no longer fits the grid does nothing.
             if (DGV00.CurrentRow != null) iRow00 = DGV00.CurrentRow.Index;
+            if (iRow00 < 0 || iRow00 >= DGV00.Rows.Count) return;
             sADNUMB00 = DGV00.Rows[iRow00].Cells[5].Value.ToString();
 
             switch (cls_Static.iSN)
@@ -470,6 +471,7 @@ namespace TormeNex
         private void but_0Z_Click(object sender, EventArgs e)
         {
             if (DGV00.CurrentRow != null) iRow00 = DGV00.CurrentRow.Index;
+            if (iRow00 < 0 || iRow00 >= DGV00.Rows.Count) return;
             sADNUMB00 = DGV00.Rows[iRow00].Cells[5].Value.ToString();
 
             tbc.SelectedTab = tbc0Z;
@@ -481,6 +483,7 @@ namespace TormeNex
         private void butContinueEdu00_Click(object sender, EventArgs e)
         {
             if (DGV00.CurrentRow != null) iRow00 = DGV00.CurrentRow.Index;
+            if (iRow00 < 0 || iRow00 >= DGV00.Rows.Count) return;
             sADNUMB00 = DGV00.Rows[iRow00].Cells[5].Value.ToString();
 
             switch (cls_Static.iSN)
@@ -514,6 +517,7 @@ namespace TormeNex
         private void butNamouzaj02_Click(object sender, EventArgs e)
         {
             if (DGV00.CurrentRow != null) iRow00 = DGV00.CurrentRow.Index;
+            if (iRow00 < 0 || iRow00 >= DGV00.Rows.Count) return;
             sADNUMB00 = DGV00.Rows[iRow00].Cells[5].Value.ToString();
 
             tbc.SelectedTab = tbcNamouzaj02;
@@ -525,6 +529,7 @@ namespace TormeNex
         private void but_0G_Click(object sender, EventArgs e)
         {
             if (DGV00.CurrentRow != null) iRow00 = DGV00.CurrentRow.Index;
+            if (iRow00 < 0 || iRow00 >= DGV00.Rows.Count) return;
             sADNUMB00 = DGV00.Rows[iRow00].Cells[5].Value.ToString();
 
             tbc.SelectedTab = tbc0G;
@@ -540,6 +545,7 @@ namespace TormeNex
         private void butMoulhak03_Click(object sender, EventArgs e)
         {
             if (DGV00.CurrentRow != null) iRow00 = DGV00.CurrentRow.Index;
+            if (iRow00 < 0 || iRow00 >= DGV00.Rows.Count) return;
             sADNUMB00 = DGV00.Rows[iRow00].Cells[5].Value.ToString();
 
             tbc.SelectedTab = tbc0G;
@@ -553,6 +559,7 @@ namespace TormeNex
         private void but_IPC_Click(object sender, EventArgs e)
         {
             if (DGV00.CurrentRow != null) iRow00 = DGV00.CurrentRow.Index;
+            if (iRow00 < 0 || iRow00 >= DGV00.Rows.Count) return;
             sADNUMB00 = DGV00.Rows[iRow00].Cells[5].Value.ToString();
 
             tbc.SelectedTab = tbcIPC;
@@ -564,6 +571,7 @@ namespace TormeNex
         private void butMarks00_Click(object sender, EventArgs e)
         {
             if (DGV00.CurrentRow != null) iRow00 = DGV00.CurrentRow.Index;
+            if (iRow00 < 0 || iRow00 >= DGV00.Rows.Count) return;
             sADNUMB00 = DGV00.Rows[iRow00].Cells[5].Value.ToString();
 
             tbc.SelectedTab = tbc07;
@@ -575,6 +583,7 @@ namespace TormeNex
         private void butKadisha00_Click(object sender, EventArgs e)
         {
             if (DGV00.CurrentRow != null) iRow00 = DGV00.CurrentRow.Index;
+            if (iRow00 < 0 || iRow00 >= DGV00.Rows.Count) return;
             sADNUMB00 = DGV00.Rows[iRow00].Cells[5].Value.ToString();
 
             tbc.SelectedTab = tbcKadisha;
@@ -586,6 +595,7 @@ namespace TormeNex
         private void butOgero_Click(object sender, EventArgs e)
         {
             if (DGV00.CurrentRow != null) iRow00 = DGV00.CurrentRow.Index;
+            if (iRow00 < 0 || iRow00 >= DGV00.Rows.Count) return;
             sADNUMB00 = DGV00.Rows[iRow00].Cells[5].Value.ToString();
 
             tbc.SelectedTab = tbcOgero;
