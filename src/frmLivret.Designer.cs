@@ -647,6 +647,12 @@ namespace TormeNex
                 case "S12A":
                     tops = cls_Static.cGet_StudTops(psAANUMB, psABNUMB, "AGS12A");
                     break;
+                case "D4AV":
+                    tops = cls_Static.cGet_StudTops(psAANUMB, psABNUMB, "AGD4AV");
+                    break;
+                case "D34A":
+                    tops = cls_Static.cGet_StudTops(psAANUMB, psABNUMB, "AGD34A");
+                    break;
             }
             if (tops == null)
             {
@@ -732,10 +738,10 @@ namespace TormeNex
                         break;
                     }
                 if (index < 0) continue;
-                if (this.DGV00.Rows[index].Cells[0].Value.ToString() != "T") continue;
+                if (DTStud00.Rows[index]["F00"].ToString() != "T") continue;
                 cls_Livret_FrontPageH cFH = new cls_Livret_FrontPageH();
-                cFH.sADNUMB = this.DGV00.Rows[index].Cells[3].Value.ToString();
-                cFH.sStudName = this.DGV00.Rows[index].Cells[2].Value.ToString();
+                cFH.sADNUMB = DTStud00.Rows[index]["F03"].ToString();
+                cFH.sStudName = DTStud00.Rows[index]["F02"].ToString();
                 cF.Add(cFH);
             }
             frmReport fReport;
