@@ -121,10 +121,10 @@ namespace TormeNex {
             OleDbCmd.Parameters.Clear();
             OleDbCmd.Parameters.AddWithValue("@AFAANB",psAANUMB ?? "");
             OleDbDR=OleDbCmd.ExecuteReader();
-            // i starts at -1 so the first Read makes it 0. The arrays hold 22 entries, so more
-            // rows than that would overrun them.
+            // i starts at -1 so the first Read makes it 0. The arrays hold 22 entries, so rows
+            // beyond that are not read.
             iAENUMBCount=0; i=-1;
-            while(OleDbDR.Read()) {
+            while(i<asAENUMBs.GetUpperBound(0) && OleDbDR.Read()) {
                 i++; 
                 asAENUMBs[i]=OleDbDR.GetValue(OleDbDR.GetOrdinal("AFAENB")).ToString().Trim();
                 sSubAvr=OleDbDR.GetValue(OleDbDR.GetOrdinal("AHINDX")).ToString().Trim(); asAHINDXs[i]=sSubAvr;
