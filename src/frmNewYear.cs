@@ -62,9 +62,15 @@ namespace TormeNex
             // Create fails if DB_School_P.accdb already exists, so running this again for the same
             // year stops here, before any table is changed.
             cat.Create(sConStrNew);
-            System.Data.OleDb.OleDbConnection cn = new System.Data.OleDb.OleDbConnection(cls_Static.sConStr_Main);
+            System.Data.OleDb.OleDbConnection cn = null, cnMain = null, cn1 = null;
+            System.Data.OleDb.OleDbTransaction tr = null;
+            try
+            {
+            cn = new System.Data.OleDb.OleDbConnection(cls_Static.sConStr_Main);
             cn.Open();
+            tr = cn.BeginTransaction();
             System.Data.OleDb.OleDbCommand cmd = cn.CreateCommand();
+            cmd.Transaction = tr;
 
             string sCmd;
             // When iSN is 3010 ABDONE is cleared on every row; otherwise only the current year's
@@ -94,7 +100,7 @@ namespace TormeNex
             cmd.Parameters.AddWithValue("@ABCRTU", cls_Static.sUser ?? "");
             cmd.CommandText = sCmd; cmd.ExecuteNonQuery();
             cmd.Parameters.Clear();
-            cmd.Dispose(); cn.Dispose();
+            cmd.Dispose(); cnMain = cn;
 
             // Table data is read through sConStr, while the year rows above go through
             // sConStr_Main.
@@ -105,7 +111,7 @@ namespace TormeNex
             DataTable tbText, tbFields;
             tbText = cn.GetSchema("Tables", new string[] { null, null, null, "Table" });
 
-            System.Data.OleDb.OleDbConnection cn1 = new System.Data.OleDb.OleDbConnection(sConStrNew);
+            cn1 = new System.Data.OleDb.OleDbConnection(sConStrNew);
             cn1.Open();
             System.Data.OleDb.OleDbCommand cmd1 = cn1.CreateCommand();
 
@@ -169,11 +175,12 @@ namespace TormeNex
 
                 while (dr.Read())
                 {
-                    sValue = "";
-                    // Every value, numbers and nulls included, is written as a trimmed quoted
+                    sValue = ""; cmd1.Parameters.Clear();
+                    // Every value except binary data, numbers and nulls included, is written as a trimmed quoted
                     // string; a null becomes '' rather than NULL.
                     for (int j = 0; j < dr.FieldCount; j++)
-                        if (sValue.Length == 0) { sValue = "'" + cls_Static.sGet_sStrSQL(dr.GetValue(j).ToString().Trim()) + "'"; }
+                        if (dr.GetValue(j) is byte[]) { sValue += (sValue.Length == 0 ? "?" : ",?"); cmd1.Parameters.AddWithValue("@P" + j.ToString(), dr.GetValue(j)); }
+                        else if (sValue.Length == 0) { sValue = "'" + cls_Static.sGet_sStrSQL(dr.GetValue(j).ToString().Trim()) + "'"; }
                         else sValue = sValue + ",'" + cls_Static.sGet_sStrSQL(dr.GetValue(j).ToString().Trim()) + "'";
 
                     sCmd = "INSERT INTO " + sTableName + " (" + sFldData + ") VALUES (" + sValue + ")"; cmd1.CommandText = sCmd;
@@ -187,6 +194,18 @@ namespace TormeNex
 
             cmd1.Dispose(); cn1.Dispose();
             dr.Dispose(); cmd.Dispose(); cn.Dispose();
+            tr.Commit(); cnMain.Dispose();
+            }
+            catch
+            {
+                if (cn != null) cn.Dispose();
+                if (cnMain != null) cnMain.Dispose();
+                if (cn1 != null) cn1.Dispose();
+                System.Data.OleDb.OleDbConnection.ReleaseObjectPool();
+                if (System.Runtime.InteropServices.Marshal.IsComObject(cat)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(cat);
+                System.IO.File.Delete(sDB_MainNew);
+                throw;
+            }
         }
     }
 }

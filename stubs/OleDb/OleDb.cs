@@ -54,7 +54,12 @@ namespace System.Data.OleDb
         public override void Open() => _con.Open();
         public override void Close() => _con.Close();
         public override void ChangeDatabase(string databaseName) => _con.ChangeDatabase(databaseName);
-        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => _con.BeginTransaction(isolationLevel);
+        public new OleDbTransaction BeginTransaction() => new OleDbTransaction(this, _con.BeginTransaction());
+        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new OleDbTransaction(this, _con.BeginTransaction(isolationLevel));
+
+        // SQLite keeps no pool of connections here (pooling is off), so a disposed connection
+        // holds no file and there is nothing to release.
+        public static void ReleaseObjectPool() { }
 
         public new OleDbCommand CreateCommand() => new OleDbCommand(this);
         protected override DbCommand CreateDbCommand() => CreateCommand();
@@ -67,6 +72,30 @@ namespace System.Data.OleDb
         protected override void Dispose(bool disposing)
         {
             if (disposing) _con.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+
+    // A transaction on the connection's SQLite database.
+    public class OleDbTransaction : DbTransaction
+    {
+        private readonly OleDbConnection _con;
+        private readonly DbTransaction _tr;
+
+        internal OleDbTransaction(OleDbConnection connection, DbTransaction transaction)
+        {
+            _con = connection;
+            _tr = transaction;
+        }
+
+        public override IsolationLevel IsolationLevel => _tr.IsolationLevel;
+        protected override DbConnection DbConnection => _con;
+        public override void Commit() => _tr.Commit();
+        public override void Rollback() => _tr.Rollback();
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) _tr.Dispose();
             base.Dispose(disposing);
         }
     }
