@@ -504,7 +504,7 @@ namespace TormeNex
             lblSch_Name00.Text = cls_Static.sSchoolName;
             Application.DoEvents();
 
-            if (PassExBBPASW00.text.Trim() != combUser.SelectedValue.ToString())
+            if (combUser.SelectedValue == null || PassExBBPASW00.text.Trim() != combUser.SelectedValue.ToString())
             {
                 MessageBox.Show("Password not correct");
                 PassExBBPASW00.text = "";
