@@ -286,13 +286,13 @@ namespace TormeNex
 
                 // رقم الشعبة والاسم
                 string str02, str03;
-                // Buttons are shown only for sections present in the class; the scan stops at the
-                // first hidden one, so a checked button after a gap is not found.
+                // Buttons are shown only for sections present in the class; the scan skips
+                // hidden ones, so a checked button after a gap is still found.
                 for (int i = 0; i <= arbGrps00.GetUpperBound(0); i++)
                 {
-                    // تم الخروج من الحلقة 
+                    // تخطي الزر المخفي 
                     if (!arbGrps00[i].Visible)
-                        break;
+                        continue;
 
                     // تم التعرف على الشعبة
                     if (arbGrps00[i].Checked)
@@ -439,7 +439,7 @@ namespace TormeNex
 
             // make excel WorkBook.
             Microsoft.Office.Interop.Excel.Workbook sheet;
-            sheet = excel.Workbooks.Add("workbook");
+            sheet = excel.Workbooks.Add(Type.Missing);
 
             Microsoft.Office.Interop.Excel.Worksheet Ws;
             Microsoft.Office.Interop.Excel.Range cell;
