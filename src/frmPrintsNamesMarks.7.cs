@@ -360,6 +360,10 @@ namespace TormeNex
             iArbicDescConvMark_00 += cls_Static.iValue(val);
             rpa[21] = new Microsoft.Reporting.WinForms.ReportParameter("psCrsMax01_RE", val);
 
+            //Fill the max mark of each slot (slot i takes its max from rpa[5 + i])
+            for (int i = 0; i < 17; i++)
+                aiMarkMax[i] = cls_Static.iValue(rpa[5 + i].Values[0]);
+
 
             //Report Total Max
             int iTotal_Max_Report = iTotalMax + iMatheMax + iIslamMax + iArbicDescConvMark_00;
