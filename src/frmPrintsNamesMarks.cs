@@ -513,6 +513,8 @@ namespace TormeNex
         {
             switch (sAANUMB00)
             {
+                case "KG1":
+                case "KG2":
                 case "KG3":
                     // KG3 prints only at installation 3010.
                     if (cls_Static.iSN == 3010) Print_AvrRawda(sAANUMB00, sABNUMB00, "المعدل العام النهائي", "S12A");
