@@ -271,10 +271,9 @@ namespace TormeNex
             string psABNAME = "";
             for (int i = 0; i <= arbGrps.GetUpperBound(0); i++)
             {
-                // The scan stops at the first hidden button, so it assumes the visible sections
-                // run without gaps from index 0. If a checked section comes after a hidden one, it
-                // is never found and the method returns with nothing printed.
-                if (!arbGrps[i].Visible) break;
+                // Hidden buttons are skipped, so the visible sections may start at any index and
+                // may have gaps between them.
+                if (!arbGrps[i].Visible) continue;
                 if (arbGrps[i].Checked)
                 {
                     // The two-digit form matches the button Tags ("00" to "09"). For example,
@@ -349,7 +348,7 @@ namespace TormeNex
             string psABNAME = "";
             for (int i = 0; i <= arbGrps.GetUpperBound(0); i++)
             {
-                if (!arbGrps[i].Visible) break;
+                if (!arbGrps[i].Visible) continue;
                 if (arbGrps[i].Checked)
                 {
                     psABNUMB = i.ToString("00");
