@@ -192,7 +192,7 @@ namespace TormeNex
 
                     // Creating Exceel sheets
 
-                    ExcelWk = oExcelA.Workbooks.Add("workbook");
+                    ExcelWk = oExcelA.Workbooks.Add(Type.Missing);
                     Excel.Worksheet ExcelWs;
 
                     ExcelWs = ExcelWk.Sheets.Add(Type.Missing,
