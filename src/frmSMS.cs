@@ -150,7 +150,7 @@ namespace TormeNex
             app.Visible = true;
             // The workbook is left open and visible for the user. Nothing here closes Excel or
             // releases the COM objects.
-            myExcel.Workbook book = app.Workbooks.Add("workbook");
+            myExcel.Workbook book = app.Workbooks.Add(Type.Missing);
 
             myExcel.Worksheet sheet;
             myExcel.Range cell;
