@@ -434,13 +434,12 @@ namespace TormeNex
 
             string asABNUMB = "";
             string asGrpName = "";
-            // The loop stops at the first hidden button. This assumes visible sections run without
-            // gaps from index 0; a checked section placed after a hidden one would not be found.
+            // Hidden buttons are skipped, so a checked section is found wherever it lies.
             for (int i = 0; i <= arbGrps.GetUpperBound(0); i++)
             {
                 if (!arbGrps[i].Visible)
                 {
-                    break;
+                    continue;
                 }
                 if (arbGrps[i].Checked)
                 {
@@ -1426,6 +1425,7 @@ namespace TormeNex
             // Line i of the clipboard fills row i of the column chosen by the header right-click.
             // Only the first tab field of each line is used, and extra lines past the last row are
             // ignored.
+            if (sAryLines.EndsWith("\n")) sAryLines = sAryLines.Substring(0, sAryLines.Length - 1);
             string[] sLines = sAryLines.Split('\n');
             string sValue;
             int iRow = -1;
@@ -1448,6 +1448,7 @@ namespace TormeNex
         {
             string sAryLines = Clipboard.GetText();
             if (sAryLines.Length > 1) if (sAryLines.Substring(0, 1) == "\t") sAryLines = sAryLines.Substring(1);
+            if (sAryLines.EndsWith("\n")) sAryLines = sAryLines.Substring(0, sAryLines.Length - 1);
             string[] sLines = sAryLines.Split('\n');
             string sValue;
             int iRow = -1;
