@@ -297,6 +297,8 @@ namespace TormeNex
             // A leading tab is dropped so the first field lines up with the target column.
             if (sData.Length > 1) if (sData.Substring(0, 1) == "\t") sData = sData.Substring(1);
 
+            if (sData.EndsWith("\n")) sData = sData.Substring(0, sData.Length - 1);
+
             string[] asLines = sData.Split('\n');
 
             int iR01 = -1;
