@@ -375,6 +375,7 @@ namespace TormeNex
 				//Column_15
 				DGV01.Rows[iRw].Cells[15].Value = "";
 			}
+			DGV01.ResumeLayout();
 			lblStudCnt.Text = DGV01.RowCount.ToString();
 			oReader.Dispose();
 			oCmd.Dispose();
