@@ -497,7 +497,7 @@ namespace TormeNex
                 {
                     if (arbGrps[k].Visible == false)
                     {
-                        break;
+                        continue;
                     }
                     if (arbGrps[k].Checked)
                     {
@@ -530,7 +530,7 @@ namespace TormeNex
                     {
                         if (arbGrps[k].Visible == false)
                         {
-                            break;
+                            continue;
                         }
                         if (arbGrps[k].Checked)
                         {
@@ -572,7 +572,7 @@ namespace TormeNex
                     {
                         if (arbGrps[k].Visible == false)
                         {
-                            break;
+                            continue;
                         }
                         if (arbGrps[k].Checked)
                         {

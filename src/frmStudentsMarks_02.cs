@@ -149,9 +149,8 @@ namespace TormeNex
 			sABNAME = sABNUMB = "";
 			for (int iR = 0; iR <= arbGrps.GetUpperBound(0); iR++)
 			{
-				// Group buttons are shown as a leading run, so the first hidden one ends the
-				// search.
-				if (!arbGrps[iR].Visible) break;
+				// Hidden group buttons are skipped, so a checked one is found after a gap too.
+				if (!arbGrps[iR].Visible) continue;
 				if (arbGrps[iR].Checked)
 				{
 					// The button index becomes the two-digit section number. For example, index 3
@@ -255,7 +254,7 @@ namespace TormeNex
 			sABNUMB = sABNAME = "";
 			for (int iR = 0; iR <= arbGrps.GetUpperBound(0); iR++)
 			{
-				if (!arbGrps[iR].Visible) break;
+				if (!arbGrps[iR].Visible) continue;
 				if (arbGrps[iR].Checked)
 				{
 					sABNUMB = iR.ToString("00");

@@ -429,12 +429,12 @@ namespace TormeNex
          string sAANAMA_P = cls_Static.asClasNameA[cls_Static.iValue(sAANUMB_P)];
          //
          string sABNUMB_P = "";
-         // The scan stops at the first hidden button, so only sections in an unbroken run from 00
-         // are found. The result has two digits, for example index 2 becomes "02", and it stays
-         // empty if nothing checked is reached.
+         // Hidden buttons are skipped, so a checked section is found after a gap too. The result
+         // has two digits, for example index 2 becomes "02", and it stays empty if nothing is
+         // checked.
          for (int i=0;i<=arbGrpsP.GetUpperBound(0);i++)
           {
-            if (!arbGrpsP[i].Visible) break;
+            if (!arbGrpsP[i].Visible) continue;
             if (arbGrpsP[i].Checked)
             {
                sABNUMB_P = i.ToString("00");
