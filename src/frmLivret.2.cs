@@ -104,12 +104,12 @@ namespace TormeNex
             oCmd.CommandText = sStr;
             oCmd.Parameters.AddWithValue("@AFAANB", psAANUMB ?? "");
             OleDbDataReader oDReader = oCmd.ExecuteReader();
-            // iRowIndx counts from -1 so the first row lands in slot 0. A class with more rows
-            // than the arrays can hold throws IndexOutOfRangeException.
+            // iRowIndx counts from -1 so the first row lands in slot 0. Rows beyond those the
+            // arrays hold are not read.
             int iMarkMaxTTL = 0, iRowIndx = -1;
             string s1, s2, s3, s4;
             string s5, sD2AV, sMarkMax, dispD, sD4AV, sErrMess;
-            while (oDReader.Read())
+            while (iRowIndx < asAENUMBs.GetUpperBound(0) && oDReader.Read())
             {
                 iRowIndx += 1;
                 s1 = oDReader.GetValue(oDReader.GetOrdinal("AFAENB")).ToString().Trim();

@@ -73,7 +73,7 @@ namespace TormeNex
             // Each course row fills slot iC of three parallel arrays. The ORDER BY AFAENB fixes
             // which report column a course gets, and the mark loop below relies on the same index
             // order.
-            while (SqlRdr.Read())
+            while (iC < asAENUMBs.GetUpperBound(0) && SqlRdr.Read())
             {
                 iC++;
                 // AENUMB,FNAME

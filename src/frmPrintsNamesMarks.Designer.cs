@@ -45,7 +45,7 @@ namespace TormeNex
 
             iCrsCount = 0;
             iIndex = -1;
-            while (oDR.Read())
+            while (iIndex < asAENUMBs.GetUpperBound(0) && oDR.Read())
             {
                 iIndex += 1;
                 asAENUMBs[iIndex] = oDR.GetValue(oDR.GetOrdinal("AFAENB")).ToString().Trim();

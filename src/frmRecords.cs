@@ -437,7 +437,7 @@ namespace TormeNex
 
             int iCrsMax = 0;
             int iCrsCount = -1;
-            while (MyD2.Read())
+            while (iCrsCount < asAENUMBs.GetUpperBound(0) && MyD2.Read())
             {
                 iCrsCount++;
                 asAENUMBs[iCrsCount] = MyD2.GetValue(MyD2.GetOrdinal("AFAENB")).ToString().Trim();
@@ -825,7 +825,7 @@ namespace TormeNex
 
             int iCrsMax = 0;
             int iCrsCount = -1;
-            while (MyD2.Read())
+            while (iCrsCount < asAENUMBs.GetUpperBound(0) && MyD2.Read())
             {
                 iCrsCount++;
                 asAENUMBs[iCrsCount] = MyD2.GetValue(MyD2.GetOrdinal("AFAENB")).ToString().Trim();
