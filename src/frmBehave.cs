@@ -808,7 +808,7 @@ namespace TormeNex
             //-------------------
             Excel.Application App = new Excel.Application();
             App.Visible = true;
-            Excel.Workbook Workbook = App.Workbooks.Add("workbook");
+            Excel.Workbook Workbook = App.Workbooks.Add(Type.Missing);
             Excel.Worksheet Worksheet = (Excel.Worksheet)Workbook.Sheets[1];
             Worksheet.DisplayRightToLeft = true;
 

@@ -108,10 +108,13 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>
-        /// A new workbook with one empty sheet, "Sheet1". The template is not read.
+        /// A new workbook with one empty sheet, "Sheet1". A template given as a file name must name
+        /// a file that is there, as in Excel, but it is not read.
         /// </summary>
         public Workbook Add(object Template)
         {
+            if (Template is string && !File.Exists((string)Template))
+                throw new COMException("'" + Template + "' could not be found.");
             Workbook book = new Workbook(mApp, iNextBookNumber());
             Items.Add(book);
             book.Changed();
