@@ -86,6 +86,12 @@ namespace TormeNex.Tests
                     TextBox txtName = Ui.Get<TextBox>(f, "txtSADNAME00");
                     txtName.Text = "سامي";
                     Assert.Empty(Listed(f));
+                    // a document button with no pupil listed opens nothing
+                    int nForms = Application.OpenForms.Count;
+                    Ui.Get<Button>(f, "butYearEnd00").PerformClick();
+                    Ui.Pump();
+                    Assert.Same(Ui.Get<TabPage>(f, "tbc00"), Ui.Get<TabControl>(f, "tbc").SelectedTab);
+                    Assert.Equal(nForms, Application.OpenForms.Count);
                     txtName.Text = "م";
                     Assert.Equal(new[] { "مريم حداد" }, Listed(f));
                     Ui.Get<Button>(f, "btn_sSearch").PerformClick();

@@ -91,7 +91,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void Login_refuses_a_missing_or_wrong_password_and_a_missing_year()
+        public void Login_refuses_a_missing_or_wrong_password_an_unknown_user_and_a_missing_year()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>
@@ -105,6 +105,16 @@ namespace TormeNex.Tests
                     txtPass.text = "wrong";
                     butLogin.PerformClick();
                     Assert.Equal("Password not correct", MsgBox.Last);
+                    // a user name typed that is not in the list (typing leaves no item chosen), with a
+                    // listed user's password
+                    ComboBox combUser = Ui.Get<ComboBox>(f, "combUser");
+                    combUser.SelectedIndex = -1;
+                    combUser.Text = "nobody";
+                    txtPass.text = "admin";
+                    MsgBox.Texts.Clear();
+                    butLogin.PerformClick();
+                    Assert.Equal(new[] { "Password not correct" }, MsgBox.Texts);
+                    Assert.Equal(DialogResult.None, f.DialogResult);
                     Ui.Get<ComboBox>(f, "combBANUMBs00").DataSource = null;
                     txtPass.text = "admin";
                     butLogin.PerformClick();
