@@ -151,6 +151,15 @@ namespace TormeNex.Tests
                     // Export: one block per ticked pupil, in the list's order, two blank rows apart.
                     Ui.Get<Button>(f, "butExtract00").PerformClick();
                     Ui.Pump();
+
+                    // A new entry for the first pupil, the current row before and after the reload:
+                    // the entries grid and the totals show it at once.
+                    Choose(f, "01", "احمد");
+                    New(f);
+                    Save(f, rbA, "5", null, "0000000001", "");
+                    DataGridView entries = Ui.Get<DataGridView>(f, "DGV00B");
+                    Assert.Equal(new[] { "5" }, entries.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value.ToString()).ToArray());
+                    Assert.Equal("5", Ui.Get<TextBox>(f, "txtTTLDays00").Text);
                 });
 
                 List<string[]> rows = Sheet(db);

@@ -151,6 +151,9 @@ namespace TormeNex.Tests
                 {
                     db.Add_Pupil("احمد", "علي", "01", "00");
                     db.Add_Mark("0000000001", "0000000003", "AGS12A", "30");
+                    // His photo: binary data, which the copy must carry over byte for byte.
+                    byte[] abPhoto = { 0xFF, 0xD8, 0x00, 0x41, 0x20, 0x7F, 0xFF, 0xD9 };
+                    db.Exec("INSERT INTO CSAUPT (AUADNB,AULENG,AUDATA) VALUES (?,?,?)", "0000000001", "8", abPhoto);
                     Exception exSecond = null;
                     // Confirms the dialog when it shows (the message boxes are answered OK).
                     Timer t = new Timer { Interval = 100 };
@@ -182,6 +185,8 @@ namespace TormeNex.Tests
                                      TestDb.Query(sNew, "SELECT * FROM " + sTable).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
                     Assert.Equal(0, TestDb.Query(sNew, "SELECT * FROM CSADPT").Rows.Count);
                     Assert.Equal(0, TestDb.Query(sNew, "SELECT * FROM CSAGPT").Rows.Count);
+                    Assert.Equal(new object[] { "0000000001", "8", abPhoto },
+                                 TestDb.Query(sNew, "SELECT AUADNB,AULENG,AUDATA FROM CSAUPT").Rows.Cast<DataRow>().Single().ItemArray);
                     DataTable dtCols = TestDb.Query(sNew, "PRAGMA table_info(CSADPT)");
                     Assert.Equal(new object[] { "ADCRTD", "ADLYAB", "ADLYAD" },
                                  dtCols.Rows.Cast<DataRow>().Skip(dtCols.Rows.Count - 3).Select(r => r["name"]).ToArray());
