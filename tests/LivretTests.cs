@@ -184,6 +184,15 @@ namespace TormeNex.Tests
                         DataTable dt = Rows(v);
                         Assert.Equal(new[] { sB, sA }, dt.Rows.Cast<DataRow>().Select(r => r["sADNUMB"].ToString()));
                         Assert.Equal("باسل سمير داود", dt.Rows[0]["sStudName"]);
+
+                        // class 07 offers the fourth assessment as a print type: its front page lists the pupil
+                        string sD = db.Add_Pupil("دانة", "نمر", "07", "00", "F");
+                        db.Add_Mark(sD, "0000000001", "AGD4AV", "45");
+                        Ui.Get<ComboBox>(f, "combClas00").SelectedValue = "07";
+                        Ui.Get<ComboBox>(f, "combPrintType00").SelectedValue = "D4AV";
+                        Ui.Pump();
+                        Ui.Get<Button>(f, "butPrint00_F").PerformClick();
+                        Assert.Equal(new[] { sD }, Rows(Shown()).Rows.Cast<DataRow>().Select(r => r["sADNUMB"].ToString()));
                     });
         }
 

@@ -181,9 +181,10 @@ namespace TormeNex.Tests
                 {
                     string p1 = db.Add_Pupil("علي", "حسن", "07", "00");
                     string p2 = db.Add_Pupil("هدى", "حسن", "07", "00", "F");
-                    db.Add_Pupil("سامي", "حسن", "07", "00");
+                    string p3 = db.Add_Pupil("سامي", "حسن", "07", "00");
                     db.Add_Mark(p1, "0000000001", "AGD1AV", "42");
                     db.Add_Mark(p2, "0000000001", "AGD1AV", "7");
+                    db.Add_Mark(p3, "0000000001", "AGS1E1", "50");
                     MsgBox.Answer();
                     mdiMain main = new mdiMain();
                     main.Show();
@@ -209,6 +210,15 @@ namespace TormeNex.Tests
                     Ui.Get<ToolStripMenuItem>(f, "cMenu01Paste").PerformClick();
                     Assert.Equal(new[] { "28.00", "4.75", "" }, Col(g, 3));
 
+                    // a column copied from a spreadsheet ends with a line break: the pupil below the pasted rows keeps his mark
+                    DataObject sheet = new DataObject();
+                    sheet.SetData(DataFormats.CommaSeparatedValue, "12\r\n15\r\n");
+                    sheet.SetText("12\r\n15\r\n");
+                    Clipboard.SetDataObject(sheet);
+                    Right_Click(g, -1, 5);
+                    Ui.Get<ToolStripMenuItem>(f, "cMenu01Paste").PerformClick();
+                    Assert.Equal(new[] { "12", "15", "50.00" }, Col(g, 5));
+
                     // one cell cleared: its average comes from the other mark alone, also once the cell is left
                     Right_Click(g, 0, 2);
                     Ui.Get<ToolStripMenuItem>(f, "cMenu01Clear").PerformClick();
@@ -222,6 +232,26 @@ namespace TormeNex.Tests
                     Assert.Equal(new object[] { "", "28", "28" }, dt.Rows[0].ItemArray);
                     dt = db.Year("SELECT AGD1AV,AGD2AV,AGD12A FROM CSAGPT WHERE AGADNB=?", p2);
                     Assert.Equal(new object[] { "4.75", "4.75", "4.75" }, dt.Rows[0].ItemArray);
+                });
+        }
+
+        [Fact]
+        public void J14_a_section_after_a_hidden_one_opens_its_sheet()
+        {
+            using (TestDb db = new TestDb())
+                Ui.Run(() =>
+                {
+                    // class 07 with sections أ and ج but no ب
+                    db.Exec("INSERT INTO CSACPT VALUES ('07','02','admin','20250901','admin','20250901')");
+                    db.Add_Pupil("علي", "حسن", "07", "02");
+                    MsgBox.Answer();
+                    mdiMain main = new mdiMain();
+                    main.Show();
+                    frmStudentsMarks f = Open_Nth<frmStudentsMarks>(main, "العلامات", 0);
+                    Pick(f, "07", 2, 0, "butMark00");
+                    Assert.False(Ui.Get<RadioButton[]>(f, "arbGrps")[1].Visible);
+                    DGVN g = Ui.Get<DGVN>(f, "DGV01");
+                    Assert.Equal(new[] { "علي سمير حسن" }, Col(g, 1));
                 });
         }
 
