@@ -184,6 +184,14 @@ namespace TormeNex.Tests
                         DataTable dt = Rows(v);
                         Assert.Equal(new[] { sB, sA }, dt.Rows.Cast<DataRow>().Select(r => r["sADNUMB"].ToString()));
                         Assert.Equal("باسل سمير داود", dt.Rows[0]["sStudName"]);
+                        // from the grid sorted by name backwards, all ticked: the pupils still come in rank order
+                        DataGridView g = Ui.Get<DataGridView>(f, "DGV00");
+                        g.Sort(g.Columns[2], System.ComponentModel.ListSortDirection.Descending);
+                        g.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[3].Value.ToString() == sC).Cells[0].Value = "T";
+                        Ui.Get<Button>(f, "butPrint00_F").PerformClick();
+                        dt = Rows(Shown());
+                        Assert.Equal(new[] { sB, sC, sA }, dt.Rows.Cast<DataRow>().Select(r => r["sADNUMB"].ToString()));
+                        Assert.Equal("جنى سمير فرح", dt.Rows[1]["sStudName"]);
 
                         // class 07 offers the fourth assessment as a print type: its front page lists the pupil
                         string sD = db.Add_Pupil("دانة", "نمر", "07", "00", "F");
