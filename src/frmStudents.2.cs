@@ -43,7 +43,7 @@ namespace TormeNex
             }
             MotherLastNumberTextBox.Text = ""; combADMFER01.SelectedIndex = 0; combADMDAW01.SelectedIndex=combADDAYN01.SelectedIndex = 0;
             combADLANG01.SelectedIndex = 0; combADSTMA01.SelectedIndex=combADSTDN01.SelectedIndex=0; chkADQUIT01.Checked = false;
-            txtADCLAS01.Visible = false; combADCLAS01.Visible=true; rbMale01.Checked=true; LocalNoRadio.Checked=true; newBirthBRadioButton.Checked=true;
+            txtADCLAS01.Visible = false; combADCLAS01.Visible=true; rbMale01.Checked=true; rbADNLEB01A.Checked=true; rbADNEWB01B.Checked=true;
             // Both dates are set to now but hidden and unchecked.
             rbADNPAS01B.Checked=true; dtpADBDAT01.Value=DateTime.Now; dtpADRECD01.Value=DateTime.Now; chkADBDAT01.Checked =false;
             chkADRECD01.Checked = false; dtpADBDAT01.Visible = false; dtpADRECD01.Visible = false;  txtADNATI01.Visible = false; combADNATI01.Visible = false;
@@ -54,7 +54,7 @@ namespace TormeNex
             cs_txtADLSNU01.txtBox.Text = "";  cs_txtADLSNU01.BackColor=SystemColors.Window; txtADLSNM01.Text = ""; txtADLSNM01.Visible = false;
             combADLSNM01.Visible = bcombADLSNM01_V= true; combADLSNM01.SelectedValue = "";
             if (!pbKeepClas) { combADCLAS01.SelectedIndex = 0; }
-            studentNumberTable.Rows.Clear(); telephoneNumberTable.Rows.Clear();
+            DT_ADAREA01.Rows.Clear(); DT_ADCITY01.Rows.Clear();
             // The save button and tab title go back to their new-entry wording.
             butSave.Text = "حفظ"; butDel.Enabled = false; NextButton.Visible=false;
             PreviousButton.Visible = false;   detailTab.Text = "إدخال تلاميذ جدد";

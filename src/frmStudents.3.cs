@@ -100,7 +100,7 @@ namespace TormeNex
 			string sNLEB=oRea01.GetValue(oRea01.GetOrdinal("ADNLEB")).ToString().Trim();
             if (sNLEB == "Y")
             {
-                LocalYesRadio.Checked = true;
+                rbADNLEB01B.Checked = true;
                 string sNATI = oRea01.GetValue(oRea01.GetOrdinal("ADNATI")).ToString().Trim();
                 // An empty nationality selects the first list entry. A value not in the list
                 // switches to the free-text box, and bcombADNLEB01_V records that the combo was
@@ -117,7 +117,7 @@ namespace TormeNex
                     }
                 }
             }
-            else LocalNoRadio.Checked = true;
+            else rbADNLEB01A.Checked = true;
 
             txtADCADR01.Text=oRea01.GetValue(oRea01.GetOrdinal("ADCADR")).ToString().Trim();
 
@@ -143,7 +143,7 @@ namespace TormeNex
 			string sNEWB=oRea01.GetValue(oRea01.GetOrdinal("ADNEWB")).ToString().Trim();
 			// Only "Y" sets the yes option. Other values do not set the opposite option, so the
 			// earlier state stays.
-			if(sNEWB=="Y")NewBornYesRadio.Checked=true;
+			if(sNEWB=="Y")rbADNEWB01A.Checked=true;
 			string sNPAS=oRea01.GetValue(oRea01.GetOrdinal("ADNPAS")).ToString().Trim();
 			if(sNPAS=="Y")rbADNPAS01A.Checked=true;
 

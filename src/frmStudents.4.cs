@@ -21,7 +21,7 @@ namespace TormeNex
             string sADGEND = rbFemale01.Checked ? "F" : "M";
             string sADNLEB;
             string sADNATI;
-            if (LocalYesRadio.Checked)
+            if (rbADNLEB01B.Checked)
             {
                 sADNLEB = "Y";
                 sADNATI = combADNATI01.Text;
@@ -32,7 +32,7 @@ namespace TormeNex
                 sADNATI = "";
             }
             string sADRECD = chkADRECD01.Checked ? dtpADRECD01.Value.ToString("yyyyMMdd") : "";
-            string sADNEWB = NewBornYesRadio.Checked ? "Y" : "";
+            string sADNEWB = rbADNEWB01A.Checked ? "Y" : "";
             string sADNPAS = rbADNPAS01A.Checked ? "Y" : "";
             string sADQUIT = chkADQUIT01.Checked ? "Y" : "";
             string sADLSNM = combADLSNM01.SelectedValue == null ? "" : (combADLSNM01.SelectedValue.ToString() == "System.Data.DataRowView" ? "" : combADLSNM01.SelectedValue.ToString().Trim());
@@ -85,7 +85,7 @@ namespace TormeNex
             string sADGEND = rbFemale01.Checked ? "F" : "M";
             string sADNLEB;
             string sADNATI;
-            if (LocalYesRadio.Checked)
+            if (rbADNLEB01B.Checked)
             {
                 if (bcombADNLEB01_V)
                 {
@@ -104,7 +104,7 @@ namespace TormeNex
                 sADNATI = "";
             }
             string sADRECD = chkADRECD01.Checked ? dtpADRECD01.Value.ToString("yyyyMMdd") : "";
-            string sADNEWB = NewBornYesRadio.Checked ? "Y" : "";
+            string sADNEWB = rbADNEWB01A.Checked ? "Y" : "";
             string sADNPAS = rbADNPAS01A.Checked ? "Y" : "";
             string sADQUIT = chkADQUIT01.Checked ? "Y" : "";
             string sADLSNM;
@@ -232,7 +232,7 @@ namespace TormeNex
 
         private void rbADNLEB01B_CheckedChanged(object sender, EventArgs e)
         {
-            combADNATI01.Visible = LocalYesRadio.Checked;
+            combADNATI01.Visible = rbADNLEB01B.Checked;
         }
     }
 }

@@ -326,15 +326,15 @@ namespace TormeNex
 			var str2 = "SELECT " + str + " AS F00,AQNUMB AS F01,TRIM(AQSCHN) AS F02 FROM CSAQPT ORDER BY " + str;
 			oleDbCommand.CommandText = str2;
 			var oleDbDataAdapter = new OleDbDataAdapter(oleDbCommand);
-			qualificationNumberTable.Rows.Clear();
-			oleDbDataAdapter.Fill(qualificationNumberTable);
-			var dataRow = qualificationNumberTable.NewRow();
+			DT_ADLSNM01.Rows.Clear();
+			oleDbDataAdapter.Fill(DT_ADLSNM01);
+			var dataRow = DT_ADLSNM01.NewRow();
 			// A blank first row lets the combo show no selection.
 			dataRow[0] = "";
 			dataRow[1] = "";
 			dataRow[2] = "";
-			qualificationNumberTable.Rows.InsertAt(dataRow, 0);
-			combADLSNM01.DataSource = qualificationNumberTable;
+			DT_ADLSNM01.Rows.InsertAt(dataRow, 0);
+			combADLSNM01.DataSource = DT_ADLSNM01;
 			combADLSNM01.DisplayMember = "F00";
 			combADLSNM01.ValueMember = "F01";
 			oleDbDataAdapter.Dispose();
@@ -353,7 +353,7 @@ namespace TormeNex
 			// to this table, with the blank row at 0 giving an empty F02.
 			if (combADLSNM01.SelectedIndex >= 0)
 			{
-				cs_txtADLSNU01.txtBox.Text = qualificationNumberTable.Rows[combADLSNM01.SelectedIndex]["F02"].ToString();
+				cs_txtADLSNU01.txtBox.Text = DT_ADLSNM01.Rows[combADLSNM01.SelectedIndex]["F02"].ToString();
 			}
 		}
 
@@ -492,7 +492,7 @@ namespace TormeNex
 		private void Fill_combADAREA01()
 		{
 			var text = (combADPROV01.SelectedValue != null) ? ((!(combADPROV01.SelectedValue.ToString() == "System.Data.DataRowView")) ? combADPROV01.SelectedValue.ToString().Trim() : "") : "";
-			studentNumberTable.Rows.Clear();
+			DT_ADAREA01.Rows.Clear();
 			var oleDbConnection = new OleDbConnection(cls_Static.sConStr);
 			oleDbConnection.Open();
 			var oleDbCommand = oleDbConnection.CreateCommand();
@@ -500,12 +500,12 @@ namespace TormeNex
 			oleDbCommand.CommandText = str;
 			oleDbCommand.Parameters.AddWithValue("@ASARNB", text);
 			var oleDbDataAdapter = new OleDbDataAdapter(oleDbCommand);
-			oleDbDataAdapter.Fill(studentNumberTable);
-			var dataRow = studentNumberTable.NewRow();
+			oleDbDataAdapter.Fill(DT_ADAREA01);
+			var dataRow = DT_ADAREA01.NewRow();
 			dataRow[0] = "";
 			dataRow[1] = "";
-			studentNumberTable.Rows.InsertAt(dataRow, 0);
-			combADAREA01.DataSource = studentNumberTable;
+			DT_ADAREA01.Rows.InsertAt(dataRow, 0);
+			combADAREA01.DataSource = DT_ADAREA01;
 			combADAREA01.DisplayMember = "F00";
 			combADAREA01.ValueMember = "F01";
 			oleDbDataAdapter.Dispose();
@@ -519,7 +519,7 @@ namespace TormeNex
 		{
 			var text = (combADPROV01.SelectedValue != null) ? ((!(combADPROV01.SelectedValue.ToString() == "System.Data.DataRowView")) ? combADPROV01.SelectedValue.ToString().Trim() : "") : "";
 			var text2 = (combADAREA01.SelectedValue != null) ? ((!(combADAREA01.SelectedValue.ToString() == "System.Data.DataRowView")) ? combADAREA01.SelectedValue.ToString().Trim() : "") : "";
-			telephoneNumberTable.Rows.Clear();
+			DT_ADCITY01.Rows.Clear();
 			var oleDbConnection = new OleDbConnection(cls_Static.sConStr);
 			oleDbConnection.Open();
 			var oleDbCommand = oleDbConnection.CreateCommand();
@@ -528,12 +528,12 @@ namespace TormeNex
 			oleDbCommand.Parameters.AddWithValue("@ATARNB", text);
 			oleDbCommand.Parameters.AddWithValue("@ATASNB", text2);
 			var oleDbDataAdapter = new OleDbDataAdapter(oleDbCommand);
-			oleDbDataAdapter.Fill(telephoneNumberTable);
-			var dataRow = telephoneNumberTable.NewRow();
+			oleDbDataAdapter.Fill(DT_ADCITY01);
+			var dataRow = DT_ADCITY01.NewRow();
 			dataRow[0] = "";
 			dataRow[1] = "";
-			telephoneNumberTable.Rows.InsertAt(dataRow, 0);
-			combADCITY01.DataSource = telephoneNumberTable;
+			DT_ADCITY01.Rows.InsertAt(dataRow, 0);
+			combADCITY01.DataSource = DT_ADCITY01;
 			combADCITY01.DisplayMember = "F00";
 			combADCITY01.ValueMember = "F01";
 			oleDbDataAdapter.Dispose();
@@ -631,8 +631,8 @@ namespace TormeNex
 			if (!bNACT01)
 			{
 				bNACT01 = true;
-				studentNumberTable.Rows.Clear();
-				telephoneNumberTable.Rows.Clear();
+				DT_ADAREA01.Rows.Clear();
+				DT_ADCITY01.Rows.Clear();
 				Fill_combADAREA01();
 				bNACT01 = false;
 			}
@@ -643,7 +643,7 @@ namespace TormeNex
 			if (!bNACT01)
 			{
 				bNACT01 = true;
-				telephoneNumberTable.Rows.Clear();
+				DT_ADCITY01.Rows.Clear();
 				Fill_combADCITY01();
 				bNACT01 = false;
 			}

@@ -96,9 +96,9 @@ namespace TormeNex
 			this.label43 = new Label();
 			this.GroupBox5 = new GroupBox();
 			this.txtADNATI01 = new TextBox();
-			this.LocalYesRadio = new RadioButton();
+			this.rbADNLEB01B = new RadioButton();
 			this.txtADPROV01 = new TextBox();
-			this.LocalNoRadio = new RadioButton();
+			this.rbADNLEB01A = new RadioButton();
 			this.txtADAREA01 = new TextBox();
 			this.txtADCITY01 = new TextBox();
 			this.label1 = new Label();
@@ -137,8 +137,8 @@ namespace TormeNex
 			this.Label27 = new Label();
 			this.GroupBox7 = new GroupBox();
 			this.GroupBox1 = new GroupBox();
-			this.NewBornYesRadio = new RadioButton();
-			this.newBirthBRadioButton = new RadioButton();
+			this.rbADNEWB01A = new RadioButton();
+			this.rbADNEWB01B = new RadioButton();
 			this.GroupBox8 = new GroupBox();
 			this.rbADNPAS01A = new RadioButton();
 			this.rbADNPAS01B = new RadioButton();
@@ -207,21 +207,21 @@ namespace TormeNex
 			this.label28 = new Label();
 			this.label20 = new Label();
 			this.txtADPAVR01 = new TextBox();
-			this.nycLabelSix = new Label();
+			this.lblNYC6 = new Label();
 			this.txtADCEY201 = new TextBox();
-			this.nycLabelSeven = new Label();
+			this.lblNYC7 = new Label();
 			this.txtADCETA01 = new TextBox();
-			this.nycLabelFive = new Label();
-			this.nycLabelTwo = new Label();
-			this.nycLabelOne = new Label();
+			this.lblNYC5 = new Label();
+			this.lblNYC2 = new Label();
+			this.lblNYC1 = new Label();
 			this.txtADCENU01 = new TextBox();
 			this.txtADCEYR01 = new TextBox();
 			this.identityTab = new TabPage();
 			this.label31 = new Label();
 			this.txtADTNUM01 = new TextBox();
 			this.txtADIFAN01 = new TextBox();
-			this.nycLabelFour = new Label();
-			this.nycLabelThree = new Label();
+			this.lblNYC4 = new Label();
+			this.lblNYC3 = new Label();
 			this.txtADIFAY01 = new TextBox();
 			this.contactTab = new TabPage();
 			this.groupBox9 = new GroupBox();
@@ -1693,9 +1693,9 @@ namespace TormeNex
 			// GroupBox5
 			// 
 			this.GroupBox5.Controls.Add(this.txtADNATI01);
-			this.GroupBox5.Controls.Add(this.LocalYesRadio);
+			this.GroupBox5.Controls.Add(this.rbADNLEB01B);
 			this.GroupBox5.Controls.Add(this.txtADPROV01);
-			this.GroupBox5.Controls.Add(this.LocalNoRadio);
+			this.GroupBox5.Controls.Add(this.rbADNLEB01A);
 			this.GroupBox5.Controls.Add(this.txtADAREA01);
 			this.GroupBox5.Controls.Add(this.txtADCITY01);
 			this.GroupBox5.Controls.Add(this.label1);
@@ -1725,17 +1725,17 @@ namespace TormeNex
 			this.txtADNATI01.Visible = false;
 			this.txtADNATI01.MouseDown += new MouseEventHandler(this.txtADLSNM01_MouseDown);
 			// 
-			// LocalYesRadio
+			// rbADNLEB01B
 			// 
-			this.LocalYesRadio.AutoSize = true;
-			this.LocalYesRadio.Font = new Font("Tahoma", 8F);
-			this.LocalYesRadio.Location = new Point(149, 107);
-			this.LocalYesRadio.Name = "rbADNLEB01B";
-			this.LocalYesRadio.Size = new Size(72, 17);
-			this.LocalYesRadio.TabIndex = 53;
-			this.LocalYesRadio.Text = "غير لبناني";
-			this.LocalYesRadio.UseVisualStyleBackColor = true;
-			this.LocalYesRadio.CheckedChanged += new EventHandler(this.rbADNLEB01B_CheckedChanged);
+			this.rbADNLEB01B.AutoSize = true;
+			this.rbADNLEB01B.Font = new Font("Tahoma", 8F);
+			this.rbADNLEB01B.Location = new Point(149, 107);
+			this.rbADNLEB01B.Name = "rbADNLEB01B";
+			this.rbADNLEB01B.Size = new Size(72, 17);
+			this.rbADNLEB01B.TabIndex = 53;
+			this.rbADNLEB01B.Text = "غير لبناني";
+			this.rbADNLEB01B.UseVisualStyleBackColor = true;
+			this.rbADNLEB01B.CheckedChanged += new EventHandler(this.rbADNLEB01B_CheckedChanged);
 			// 
 			// txtADPROV01
 			// 
@@ -1747,18 +1747,18 @@ namespace TormeNex
 			this.txtADPROV01.TabIndex = 2;
 			this.txtADPROV01.MouseDown += new MouseEventHandler(this.txtADLSNM01_MouseDown);
 			// 
-			// LocalNoRadio
+			// rbADNLEB01A
 			// 
-			this.LocalNoRadio.AutoSize = true;
-			this.LocalNoRadio.Checked = true;
-			this.LocalNoRadio.Font = new Font("Tahoma", 8F);
-			this.LocalNoRadio.Location = new Point(233, 107);
-			this.LocalNoRadio.Name = "rbADNLEB01A";
-			this.LocalNoRadio.Size = new Size(53, 17);
-			this.LocalNoRadio.TabIndex = 52;
-			this.LocalNoRadio.TabStop = true;
-			this.LocalNoRadio.Text = "لبناني";
-			this.LocalNoRadio.UseVisualStyleBackColor = true;
+			this.rbADNLEB01A.AutoSize = true;
+			this.rbADNLEB01A.Checked = true;
+			this.rbADNLEB01A.Font = new Font("Tahoma", 8F);
+			this.rbADNLEB01A.Location = new Point(233, 107);
+			this.rbADNLEB01A.Name = "rbADNLEB01A";
+			this.rbADNLEB01A.Size = new Size(53, 17);
+			this.rbADNLEB01A.TabIndex = 52;
+			this.rbADNLEB01A.TabStop = true;
+			this.rbADNLEB01A.Text = "لبناني";
+			this.rbADNLEB01A.UseVisualStyleBackColor = true;
 			// 
 			// txtADAREA01
 			// 
@@ -2423,38 +2423,38 @@ namespace TormeNex
 			// 
 			// GroupBox1
 			// 
-			this.GroupBox1.Controls.Add(this.NewBornYesRadio);
-			this.GroupBox1.Controls.Add(this.newBirthBRadioButton);
+			this.GroupBox1.Controls.Add(this.rbADNEWB01A);
+			this.GroupBox1.Controls.Add(this.rbADNEWB01B);
 			this.GroupBox1.Location = new Point(93, 19);
 			this.GroupBox1.Name = "GroupBox1";
 			this.GroupBox1.Size = new Size(63, 74);
 			this.GroupBox1.TabIndex = 57;
 			this.GroupBox1.TabStop = false;
 			// 
-			// NewBornYesRadio
+			// rbADNEWB01A
 			// 
-			this.NewBornYesRadio.AutoSize = true;
-			this.NewBornYesRadio.Font = new Font("Tahoma", 8F);
-			this.NewBornYesRadio.Location = new Point(6, 43);
-			this.NewBornYesRadio.Name = "rbADNEWB01A";
-			this.NewBornYesRadio.Size = new Size(47, 17);
-			this.NewBornYesRadio.TabIndex = 53;
-			this.NewBornYesRadio.TabStop = true;
-			this.NewBornYesRadio.Text = "جديد";
-			this.NewBornYesRadio.UseVisualStyleBackColor = true;
+			this.rbADNEWB01A.AutoSize = true;
+			this.rbADNEWB01A.Font = new Font("Tahoma", 8F);
+			this.rbADNEWB01A.Location = new Point(6, 43);
+			this.rbADNEWB01A.Name = "rbADNEWB01A";
+			this.rbADNEWB01A.Size = new Size(47, 17);
+			this.rbADNEWB01A.TabIndex = 53;
+			this.rbADNEWB01A.TabStop = true;
+			this.rbADNEWB01A.Text = "جديد";
+			this.rbADNEWB01A.UseVisualStyleBackColor = true;
 			// 
-			// newBirthBRadioButton
+			// rbADNEWB01B
 			// 
-			this.newBirthBRadioButton.AutoSize = true;
-			this.newBirthBRadioButton.Checked = true;
-			this.newBirthBRadioButton.Font = new Font("Tahoma", 8F);
-			this.newBirthBRadioButton.Location = new Point(6, 12);
-			this.newBirthBRadioButton.Name = "rbADNEWB01B";
-			this.newBirthBRadioButton.Size = new Size(47, 17);
-			this.newBirthBRadioButton.TabIndex = 52;
-			this.newBirthBRadioButton.TabStop = true;
-			this.newBirthBRadioButton.Text = "قديم";
-			this.newBirthBRadioButton.UseVisualStyleBackColor = true;
+			this.rbADNEWB01B.AutoSize = true;
+			this.rbADNEWB01B.Checked = true;
+			this.rbADNEWB01B.Font = new Font("Tahoma", 8F);
+			this.rbADNEWB01B.Location = new Point(6, 12);
+			this.rbADNEWB01B.Name = "rbADNEWB01B";
+			this.rbADNEWB01B.Size = new Size(47, 17);
+			this.rbADNEWB01B.TabIndex = 52;
+			this.rbADNEWB01B.TabStop = true;
+			this.rbADNEWB01B.Text = "قديم";
+			this.rbADNEWB01B.UseVisualStyleBackColor = true;
 			// 
 			// GroupBox8
 			// 
@@ -3253,13 +3253,13 @@ namespace TormeNex
 			this.educationTab.Controls.Add(this.label28);
 			this.educationTab.Controls.Add(this.label20);
 			this.educationTab.Controls.Add(this.txtADPAVR01);
-			this.educationTab.Controls.Add(this.nycLabelSix);
+			this.educationTab.Controls.Add(this.lblNYC6);
 			this.educationTab.Controls.Add(this.txtADCEY201);
-			this.educationTab.Controls.Add(this.nycLabelSeven);
+			this.educationTab.Controls.Add(this.lblNYC7);
 			this.educationTab.Controls.Add(this.txtADCETA01);
-			this.educationTab.Controls.Add(this.nycLabelFive);
-			this.educationTab.Controls.Add(this.nycLabelTwo);
-			this.educationTab.Controls.Add(this.nycLabelOne);
+			this.educationTab.Controls.Add(this.lblNYC5);
+			this.educationTab.Controls.Add(this.lblNYC2);
+			this.educationTab.Controls.Add(this.lblNYC1);
 			this.educationTab.Controls.Add(this.txtADCENU01);
 			this.educationTab.Controls.Add(this.txtADCEYR01);
 			this.educationTab.Location = new Point(4, 22);
@@ -3331,18 +3331,18 @@ namespace TormeNex
 			this.txtADPAVR01.Size = new Size(198, 20);
 			this.txtADPAVR01.TabIndex = 122;
 			// 
-			// nycLabelSix
+			// lblNYC6
 			// 
-			this.nycLabelSix.AutoSize = true;
-			this.nycLabelSix.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.nycLabelSix.ForeColor = Color.Black;
-			this.nycLabelSix.Location = new Point(293, 26);
-			this.nycLabelSix.Name = "lblNYC6";
-			this.nycLabelSix.RightToLeft = RightToLeft.Yes;
-			this.nycLabelSix.Size = new Size(118, 13);
-			this.nycLabelSix.TabIndex = 121;
-			this.nycLabelSix.Text = "سنة انتهاء الثاني ثانوي :";
-			this.nycLabelSix.TextAlign = ContentAlignment.MiddleRight;
+			this.lblNYC6.AutoSize = true;
+			this.lblNYC6.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lblNYC6.ForeColor = Color.Black;
+			this.lblNYC6.Location = new Point(293, 26);
+			this.lblNYC6.Name = "lblNYC6";
+			this.lblNYC6.RightToLeft = RightToLeft.Yes;
+			this.lblNYC6.Size = new Size(118, 13);
+			this.lblNYC6.TabIndex = 121;
+			this.lblNYC6.Text = "سنة انتهاء الثاني ثانوي :";
+			this.lblNYC6.TextAlign = ContentAlignment.MiddleRight;
 			// 
 			// txtADCEY201
 			// 
@@ -3353,18 +3353,18 @@ namespace TormeNex
 			this.txtADCEY201.Size = new Size(198, 20);
 			this.txtADCEY201.TabIndex = 120;
 			// 
-			// nycLabelSeven
+			// lblNYC7
 			// 
-			this.nycLabelSeven.AutoSize = true;
-			this.nycLabelSeven.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.nycLabelSeven.ForeColor = Color.Black;
-			this.nycLabelSeven.Location = new Point(671, 105);
-			this.nycLabelSeven.Name = "lblNYC7";
-			this.nycLabelSeven.RightToLeft = RightToLeft.Yes;
-			this.nycLabelSeven.Size = new Size(64, 13);
-			this.nycLabelSeven.TabIndex = 111;
-			this.nycLabelSeven.Text = " رقم الترفيع:";
-			this.nycLabelSeven.TextAlign = ContentAlignment.MiddleRight;
+			this.lblNYC7.AutoSize = true;
+			this.lblNYC7.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lblNYC7.ForeColor = Color.Black;
+			this.lblNYC7.Location = new Point(671, 105);
+			this.lblNYC7.Name = "lblNYC7";
+			this.lblNYC7.RightToLeft = RightToLeft.Yes;
+			this.lblNYC7.Size = new Size(64, 13);
+			this.lblNYC7.TabIndex = 111;
+			this.lblNYC7.Text = " رقم الترفيع:";
+			this.lblNYC7.TextAlign = ContentAlignment.MiddleRight;
 			// 
 			// txtADCETA01
 			// 
@@ -3375,44 +3375,44 @@ namespace TormeNex
 			this.txtADCETA01.Size = new Size(225, 20);
 			this.txtADCETA01.TabIndex = 3;
 			// 
-			// nycLabelFive
+			// lblNYC5
 			// 
-			this.nycLabelFive.AutoSize = true;
-			this.nycLabelFive.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.nycLabelFive.ForeColor = Color.Black;
-			this.nycLabelFive.Location = new Point(671, 78);
-			this.nycLabelFive.Name = "lblNYC5";
-			this.nycLabelFive.RightToLeft = RightToLeft.Yes;
-			this.nycLabelFive.Size = new Size(37, 13);
-			this.nycLabelFive.TabIndex = 109;
-			this.nycLabelFive.Text = "الدورة:";
-			this.nycLabelFive.TextAlign = ContentAlignment.MiddleRight;
+			this.lblNYC5.AutoSize = true;
+			this.lblNYC5.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lblNYC5.ForeColor = Color.Black;
+			this.lblNYC5.Location = new Point(671, 78);
+			this.lblNYC5.Name = "lblNYC5";
+			this.lblNYC5.RightToLeft = RightToLeft.Yes;
+			this.lblNYC5.Size = new Size(37, 13);
+			this.lblNYC5.TabIndex = 109;
+			this.lblNYC5.Text = "الدورة:";
+			this.lblNYC5.TextAlign = ContentAlignment.MiddleRight;
 			// 
-			// nycLabelTwo
+			// lblNYC2
 			// 
-			this.nycLabelTwo.AutoSize = true;
-			this.nycLabelTwo.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.nycLabelTwo.ForeColor = Color.Black;
-			this.nycLabelTwo.Location = new Point(671, 52);
-			this.nycLabelTwo.Name = "lblNYC2";
-			this.nycLabelTwo.RightToLeft = RightToLeft.Yes;
-			this.nycLabelTwo.Size = new Size(39, 13);
-			this.nycLabelTwo.TabIndex = 108;
-			this.nycLabelTwo.Text = "السنة:";
-			this.nycLabelTwo.TextAlign = ContentAlignment.MiddleLeft;
+			this.lblNYC2.AutoSize = true;
+			this.lblNYC2.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lblNYC2.ForeColor = Color.Black;
+			this.lblNYC2.Location = new Point(671, 52);
+			this.lblNYC2.Name = "lblNYC2";
+			this.lblNYC2.RightToLeft = RightToLeft.Yes;
+			this.lblNYC2.Size = new Size(39, 13);
+			this.lblNYC2.TabIndex = 108;
+			this.lblNYC2.Text = "السنة:";
+			this.lblNYC2.TextAlign = ContentAlignment.MiddleLeft;
 			// 
-			// nycLabelOne
+			// lblNYC1
 			// 
-			this.nycLabelOne.AutoSize = true;
-			this.nycLabelOne.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.nycLabelOne.ForeColor = Color.Black;
-			this.nycLabelOne.Location = new Point(671, 26);
-			this.nycLabelOne.Name = "lblNYC1";
-			this.nycLabelOne.RightToLeft = RightToLeft.Yes;
-			this.nycLabelOne.Size = new Size(36, 13);
-			this.nycLabelOne.TabIndex = 107;
-			this.nycLabelOne.Text = "رقمها:";
-			this.nycLabelOne.TextAlign = ContentAlignment.MiddleRight;
+			this.lblNYC1.AutoSize = true;
+			this.lblNYC1.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lblNYC1.ForeColor = Color.Black;
+			this.lblNYC1.Location = new Point(671, 26);
+			this.lblNYC1.Name = "lblNYC1";
+			this.lblNYC1.RightToLeft = RightToLeft.Yes;
+			this.lblNYC1.Size = new Size(36, 13);
+			this.lblNYC1.TabIndex = 107;
+			this.lblNYC1.Text = "رقمها:";
+			this.lblNYC1.TextAlign = ContentAlignment.MiddleRight;
 			// 
 			// txtADCENU01
 			// 
@@ -3437,8 +3437,8 @@ namespace TormeNex
 			this.identityTab.Controls.Add(this.label31);
 			this.identityTab.Controls.Add(this.txtADTNUM01);
 			this.identityTab.Controls.Add(this.txtADIFAN01);
-			this.identityTab.Controls.Add(this.nycLabelFour);
-			this.identityTab.Controls.Add(this.nycLabelThree);
+			this.identityTab.Controls.Add(this.lblNYC4);
+			this.identityTab.Controls.Add(this.lblNYC3);
 			this.identityTab.Controls.Add(this.txtADIFAY01);
 			this.identityTab.Location = new Point(4, 22);
 			this.identityTab.Name = "tbc01B05";
@@ -3480,31 +3480,31 @@ namespace TormeNex
 			this.txtADIFAN01.Size = new Size(225, 20);
 			this.txtADIFAN01.TabIndex = 0;
 			// 
-			// nycLabelFour
+			// lblNYC4
 			// 
-			this.nycLabelFour.AutoSize = true;
-			this.nycLabelFour.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.nycLabelFour.ForeColor = Color.Black;
-			this.nycLabelFour.Location = new Point(603, 52);
-			this.nycLabelFour.Name = "lblNYC4";
-			this.nycLabelFour.RightToLeft = RightToLeft.Yes;
-			this.nycLabelFour.Size = new Size(71, 13);
-			this.nycLabelFour.TabIndex = 93;
-			this.nycLabelFour.Text = "سنة تصديقها:";
-			this.nycLabelFour.TextAlign = ContentAlignment.MiddleLeft;
+			this.lblNYC4.AutoSize = true;
+			this.lblNYC4.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lblNYC4.ForeColor = Color.Black;
+			this.lblNYC4.Location = new Point(603, 52);
+			this.lblNYC4.Name = "lblNYC4";
+			this.lblNYC4.RightToLeft = RightToLeft.Yes;
+			this.lblNYC4.Size = new Size(71, 13);
+			this.lblNYC4.TabIndex = 93;
+			this.lblNYC4.Text = "سنة تصديقها:";
+			this.lblNYC4.TextAlign = ContentAlignment.MiddleLeft;
 			// 
-			// nycLabelThree
+			// lblNYC3
 			// 
-			this.nycLabelThree.AutoSize = true;
-			this.nycLabelThree.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.nycLabelThree.ForeColor = Color.Black;
-			this.nycLabelThree.Location = new Point(603, 26);
-			this.nycLabelThree.Name = "lblNYC3";
-			this.nycLabelThree.RightToLeft = RightToLeft.Yes;
-			this.nycLabelThree.Size = new Size(59, 13);
-			this.nycLabelThree.TabIndex = 92;
-			this.nycLabelThree.Text = "رقم الافادة:";
-			this.nycLabelThree.TextAlign = ContentAlignment.MiddleRight;
+			this.lblNYC3.AutoSize = true;
+			this.lblNYC3.Font = new Font("Tahoma", 8F, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.lblNYC3.ForeColor = Color.Black;
+			this.lblNYC3.Location = new Point(603, 26);
+			this.lblNYC3.Name = "lblNYC3";
+			this.lblNYC3.RightToLeft = RightToLeft.Yes;
+			this.lblNYC3.Size = new Size(59, 13);
+			this.lblNYC3.TabIndex = 92;
+			this.lblNYC3.Text = "رقم الافادة:";
+			this.lblNYC3.TextAlign = ContentAlignment.MiddleRight;
 			// 
 			// txtADIFAY01
 			// 

@@ -24,7 +24,7 @@ namespace TormeNex
         private bool bcombADPROV01_V, bcombADAREA01_V, bcombADCITY01_V;
         private bool bcombADLSNM01_V, bcombADNLEB01_V, bcombADMOOC01_V, bcombADDEOC01_V;
 
-        private DataTable studentNumberTable, telephoneNumberTable, qualificationNumberTable, gridDataTable, groupDataTable, DT_ADDEOC01, DT_ADMOOC01;
+        private DataTable DT_ADAREA01, DT_ADCITY01, DT_ADLSNM01, gridDataTable, groupDataTable, DT_ADDEOC01, DT_ADMOOC01;
 
         private DataTable sourceDataTable, DT01_ADLCLS, DTADCLMA, curriculumTable;
 
@@ -76,8 +76,8 @@ namespace TormeNex
         private TabPage residenceTab;
         private TabPage identityTab;
         internal TextBox txtADIFAN01;
-        internal Label nycLabelFour;
-        internal Label nycLabelThree;
+        internal Label lblNYC4;
+        internal Label lblNYC3;
         internal TextBox txtADIFAY01;
         internal GroupBox GroupBox10;
         private CheckBox chkADRECD01;
@@ -87,8 +87,8 @@ namespace TormeNex
         internal Label Label27;
         internal GroupBox GroupBox7;
         internal GroupBox GroupBox1;
-        internal RadioButton NewBornYesRadio;
-        internal RadioButton newBirthBRadioButton;
+        internal RadioButton rbADNEWB01A;
+        internal RadioButton rbADNEWB01B;
         internal GroupBox GroupBox8;
         internal RadioButton rbADNPAS01A;
         internal RadioButton rbADNPAS01B;
@@ -112,8 +112,8 @@ namespace TormeNex
         internal TextBox txtADMONM01;
         internal Label label13;
         internal TextBox txtADNATI01;
-        internal RadioButton LocalYesRadio;
-        internal RadioButton LocalNoRadio;
+        internal RadioButton rbADNLEB01B;
+        internal RadioButton rbADNLEB01A;
         internal TextBox txtADADDR01;
         internal Label label23;
         internal TextBox txtADCADR01;
@@ -225,13 +225,13 @@ namespace TormeNex
         internal Label label28;
         internal Label label20;
         internal TextBox txtADPAVR01;
-        internal Label nycLabelSix;
+        internal Label lblNYC6;
         internal TextBox txtADCEY201;
-        internal Label nycLabelSeven;
+        internal Label lblNYC7;
         internal TextBox txtADCETA01;
-        internal Label nycLabelFive;
-        internal Label nycLabelTwo;
-        internal Label nycLabelOne;
+        internal Label lblNYC5;
+        internal Label lblNYC2;
+        internal Label lblNYC1;
         internal TextBox txtADCENU01;
         internal TextBox txtADCEYR01;
         private CSSControls.ComboBoxN combADMFER01;
@@ -569,9 +569,9 @@ namespace TormeNex
             DT_ADDEOC01 = new DataTable();
             DT_ADMOOC01 = new DataTable();
 
-            qualificationNumberTable = new DataTable();
-            studentNumberTable = new DataTable();
-            telephoneNumberTable = new DataTable();
+            DT_ADLSNM01 = new DataTable();
+            DT_ADAREA01 = new DataTable();
+            DT_ADCITY01 = new DataTable();
             
             DT01_ADLCLS = new DataTable();
             // F00/F01 follow the same display/value naming as the other class and province combos.
