@@ -331,7 +331,8 @@ namespace TormeNex
 
         private void tbc_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Save and delete are enabled only while the edit page is showing.
+            // Save is enabled only while the edit page is showing; delete, which has no handler,
+            // stays disabled.
             if (tbc.SelectedTab == tbc00)
             {
                 butCancel.Text = "خروج";

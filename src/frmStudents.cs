@@ -408,7 +408,7 @@ namespace TormeNex
             groupRadioButtons[10] = rdGrpAll;
 
             // bNACT00 stays true from here until just before the first grid fill below. bNACT02
-            // brackets only the class combo and the two fixed lists.
+            // brackets only the two fixed lists.
             bNACT00 = true;
             combClas00.SuspendLayout();
             combClas00.BeginUpdate();
