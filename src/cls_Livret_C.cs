@@ -1,4 +1,3 @@
-using FIL_BD_SQL2_XF;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using static TormeNex.Strings;
