@@ -1,615 +1,381 @@
 using System;
 using System.Data;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using System.Drawing.Drawing2D;
-using Microsoft.Reporting.WinForms;
 using CSSControls;
-
 
 namespace TormeNex
 {
-	public partial class frmStudentsMarks_02 : Form
-	{
-		//---------------------------------------------------------
-		private void Fill_DataL00 (string psAANUMB)
-		{
-			DT00B.Rows.Clear();
-			DT00C.Rows.Clear();
+    public partial class frmStudentsMarks_02 : Form
+    {
+        private System.ComponentModel.IContainer components = null;
 
-			// The early return happens only outside setting 3010, so the KG1/KG2/KG3 branch of the
-			// switch below is reached only when iSN is 3010. In every other case those class codes
-			// load no subjects.
-			if (cls_Static.iSN == 3010)
-			{
-				if (psAANUMB.Length == 0) return;
-			}
-			else
-			{
-				if (psAANUMB.Length == 0 || psAANUMB == "KG1" || psAANUMB == "KG2" || psAANUMB == "KG3") return;
-			}
+        string sAANUMB00;
+        string sABNUMB00;
+        string sAENUMB00;
+        string sAHINDX00;
+        string sAASEMB00;
+        string sAFTYPD00;
+        int iRow00B;
+        int iRow00C;
+        int iMCol01;
+        bool bNACT00;
+        bool bTL01, bTL02, bTL03;
 
-			// This flag stops DGV00B_RowEnter from loading sub-subjects while the grid is being
-			// rebound. It must be cleared again after binding, or row changes stop filling DGV00C.
-			bNACT00 = true;
+        DataTable DT00B;
+        DataTable DT00C;
+        // The year's classes with their marking scheme (AASEMB), bound to combClas00 in table
+        // order, so a row index of the table is the combo's SelectedIndex.
+        DataTable DT_AANUMBs00;
 
-			OleDbConnection oConn = new OleDbConnection(cls_Static.sConStr);
-			oConn.Open();
-			OleDbCommand oCmd = oConn.CreateCommand();
-			string sCmd;
-			switch (psAANUMB)
-			{
-				case "KG1":
-				case "KG2":
-				case "KG3":
-					// KG classes read their subjects from CSAIPT, and their type column is always
-					// empty. Other classes join CSAFPT to CSAEPT for the subject name.
-					sCmd = "SELECT RTRIM(AINAME) AS F00,AINUMB AS F01,'' AS F02,RTRIM(AIMXMA) AS F03 FROM CSAIPT WHERE AIAANB=? ORDER BY AIPRIO";
-					break;
-				default:
-					sCmd = "SELECT TRIM(AEFNAM) AS F00,AFAENB AS F01,TRIM(AFTYPD) AS F02,TRIM(AFMXMA) AS F03 FROM CSAFPT LEFT JOIN CSAEPT ON CSAFPT.AFAENB=CSAEPT.AENUMB WHERE AFAANB=? ORDER BY AFPRIO";
-					break;
-			}
-			oCmd.CommandText = sCmd;
-			// OLE DB matches "?" placeholders by position, not by name, so the order of parameters
-			// must follow the placeholders.
-			oCmd.Parameters.AddWithValue("@AANB", psAANUMB);
-			OleDbDataAdapter oDA = new OleDbDataAdapter(oCmd);
-			DT00B.BeginLoadData();
-			oDA.Fill(DT00B);
-			DT00B.EndLoadData();
+        RadioButton[] arbGrps;
 
-			DGV00B.SuspendLayout();
-			DGV00B.DataSource = DT00B;
-			DGV00B.ResumeLayout();
+        public frmStudentsMarks_02()
+        {
+            InitializeComponent();
+            Initialize_User();
+        }
 
-			oDA.Dispose();
-			oCmd.Dispose();
-			oConn.Dispose();
+        private void Initialize_User()
+        {
+            bNACT00 = false;
+            bTL01 = bTL02 = bTL03 = false;
 
-			bNACT00 = false;
-			// Focus is moved only when binding left a current row; an empty result keeps focus
-			// where it was.
-			if (DGV00B.CurrentRow != null)
-				if (DGV00B.CurrentRow.Index >= 0) DGV00B.Focus();
-		}
-		//-------------------------------------------
-		private void DGV00B_RowEnter(object sender, DataGridViewCellEventArgs e)
-		{
-			// RowEnter fires while DataSource is being set; in that case the class combo may not
-			// match the rows yet.
-			if (bNACT00) return;
+            this.DGV01.AutoGenerateColumns = false;
+            this.DGV02.AutoGenerateColumns = false;
+            this.DGV03.AutoGenerateColumns = false;
+            // The tab strip takes no focus: under Mono, removing the shown page moves the focus
+            // onto the strip, which then fails for want of a page.
+            this.tbc.TabStop = false;
 
-			DT00C.Rows.Clear();
+            this.DT00B = new DataTable();
+            this.DT00C = new DataTable();
+            this.DT_AANUMBs00 = new DataTable();
 
-			string sCombClas;
-			if (combClas00.SelectedValue == null) sCombClas = ""; else
-				if (combClas00.SelectedValue.ToString() == "System.Data.DataRowView") sCombClas = ""; else sCombClas = combClas00.SelectedValue.ToString();
-			if (sCombClas.Length == 0) return;
+            arbGrps = new RadioButton[10];
+        }
 
-			if (e.RowIndex < 0) return;
-			// Cell 1 holds the subject number (F01) from Fill_DataL00. A null cell would throw
-			// here.
-			string sAENUMB = DGV00B.Rows[e.RowIndex].Cells[1].Value.ToString();
-			if (sAENUMB.Length == 0) return;
+        private void frmStudentMarks_Load(object sender, EventArgs e)
+        {
+            this.BackgroundImage = global::TormeNex.Properties.Resources.New_Pic01;
+            this.butSave.Image = global::TormeNex.Properties.Resources.printer_icon;
+            this.butCancel.Image = global::TormeNex.Properties.Resources.icon_No;
+            this.pnlBottom.BackgroundImage = global::TormeNex.Properties.Resources.frm_Bottom;
 
-			Fill_DataD00(sCombClas, sAENUMB);
-		}
-		//---------------------------------------------------------
-		private void Fill_DataD00(string psAANUMB, string psAENUMB)
-		{
-			OleDbConnection oConn = new OleDbConnection(cls_Static.sConStr);
-			oConn.Open();
-			OleDbCommand oCmd = oConn.CreateCommand();
-			string sCmd;
-			switch (psAANUMB)
-			{
-				case "KG1":
-				case "KG2":
-				case "KG3":
-					sCmd = "SELECT RTRIM(AJDNAM) AS F00,AJINDX AS F01,'' AS F02, RTRIM(AJMXMA) AS F03 FROM CSAJPT LEFT JOIN CSAIPT ON CSAJPT.AJAINB=CSAIPT.AINUMB WHERE AIAANB=? AND AJAINB=? ORDER BY AJPRIO";
-					break;
-				default:
-					sCmd = "SELECT RTRIM(AHDNAM) AS F00,AHINDX AS F01,RTRIM(AHTYPD) AS F02, RTRIM(AHMXMA) AS F03 FROM CSAHPT WHERE AHAANB=? AND AHAENB=? ORDER BY AHPRIO";
-					break;
-			}
-			oCmd.CommandText = sCmd;
-			// The two parameters bind in placeholder order. In the KG query the first "?" is
-			// AIAANB and the second is AJAINB.
-			oCmd.Parameters.AddWithValue("@AANB", psAANUMB);
-			oCmd.Parameters.AddWithValue("@AENB", psAENUMB);
-			OleDbDataAdapter oDA = new OleDbDataAdapter(oCmd);
-			DT00C.Rows.Clear();
-			DT00C.BeginLoadData();
-			oDA.Fill(DT00C);
-			DT00C.EndLoadData();
+            this.cMenu01Clear.Image = global::TormeNex.Properties.Resources.Actions_edit_clear_icon_16;
+            this.cMenu01Copy.Image = global::TormeNex.Properties.Resources.Copy_icon_16;
+            this.cMenu01Paste.Image = global::TormeNex.Properties.Resources.Paste_icon_16;
+            this.cMenu01TransferFrom.Image = global::TormeNex.Properties.Resources.doc_convert_icon_16;
 
-			DGV00C.SuspendLayout();
-			DGV00C.DataSource = DT00C;
-			DGV00C.ResumeLayout();
+            arbGrps[0] = this.rdGrp00;
+            arbGrps[1] = this.rdGrp01;
+            arbGrps[2] = this.rdGrp02;
+            arbGrps[3] = this.rdGrp03;
+            arbGrps[4] = this.rdGrp04;
+            arbGrps[5] = this.rdGrp05;
+            arbGrps[6] = this.rdGrp06;
+            arbGrps[7] = this.rdGrp07;
+            arbGrps[8] = this.rdGrp08;
+            arbGrps[9] = this.rdGrp09;
 
-			oDA.Dispose();
-			oCmd.Dispose();
-			oConn.Dispose();
-		}
+            // The entry pages are removed at load and only added back when marks or behaviour are
+            // opened, so page 0 is the list page at start.
+            this.tbc.TabPages.Remove(this.tbc03);
+            this.tbc.TabPages.Remove(this.tbc02);
+            this.tbc.TabPages.Remove(this.tbc01);
 
-		//---------------------------------------------------------
-		private void butMarks00_Click(object sender, EventArgs e)
-		{
-			string sCombClas;
-			if (combClas00.SelectedValue == null) sCombClas = ""; else
-				if (combClas00.SelectedValue.ToString() == "System.Data.DataRowView") sCombClas = ""; else sCombClas = combClas00.SelectedValue.ToString();
-			if (sCombClas.Length == 0) return;
-			// DT_AANUMBs00 rows are indexed by the combo's SelectedIndex, so the combo must list
-			// its rows in table order.
-			string sAASEMB = DT_AANUMBs00.Rows[combClas00.SelectedIndex]["AASEMB"].ToString().Trim();
+            this.bNACT00 = true;
 
-			string sABNAME, sABNUMB;
-			sABNAME = sABNUMB = "";
-			for (int iR = 0; iR <= arbGrps.GetUpperBound(0); iR++)
-			{
-				// Hidden group buttons are skipped, so a checked one is found after a gap too.
-				if (!arbGrps[iR].Visible) continue;
-				if (arbGrps[iR].Checked)
-				{
-					// The button index becomes the two-digit section number. For example, index 3
-					// gives "03".
-					sABNUMB = iR.ToString("00");
-					sABNAME = arbGrps[iR].Text;
-					break;
-				}
-			}
-			if (sABNUMB.Length == 0) return;
+            OleDbConnection oDBCon = new OleDbConnection(cls_Static.sConStr);
+            oDBCon.Open();
+            OleDbCommand oDBCmd = oDBCon.CreateCommand();
+            oDBCmd.CommandText = "SELECT AANAMA AS F00,AANUMB AS F01,AASEMB FROM CSAAPT ORDER BY AAPRIO";
+            OleDbDataAdapter oDBAda = new OleDbDataAdapter(oDBCmd);
+            oDBAda.Fill(this.DT_AANUMBs00);
+            oDBAda.Dispose();
+            oDBCmd.Dispose();
+            oDBCon.Dispose();
 
-			// This is a substring test on the joined list, so any selected value found inside
-			// "KG1,KG2,KG3" leaves without opening a marks tab.
-			if ("KG1,KG2,KG3".IndexOf(sCombClas) >= 0) return;
-			if (DGV00B.CurrentRow == null) return;
-			// The current DGV00B row is remembered for later use. The subject number is taken from
-			// cell 1 and the name from cell 0.
-			iRow00B = DGV00B.CurrentRow.Index;
-			if (iRow00B < 0) return;
+            this.combClas00.SuspendLayout();
+            this.combClas00.BeginUpdate();
+            this.combClas00.DataSource = this.DT_AANUMBs00;
+            this.combClas00.DisplayMember = "F00";
+            this.combClas00.ValueMember = "F01";
+            this.combClas00.EndUpdate();
+            this.combClas00.ResumeLayout();
 
-			sAANUMB00 = sCombClas;
-			sABNUMB00 = sABNUMB;
-			sAASEMB00 = sAASEMB;
-			sAENUMB00 = DGV00B.Rows[iRow00B].Cells[1].Value.ToString();
+            this.bNACT00 = false;
+            this.combClas00_SelectedValueChanged(null, null);
+        }
 
-			string sClasEnglName = cls_Static.asClasNameA[cls_Static.iGet_ClasIndx(sCombClas)];
-			if (sABNAME.Length > 0) sClasEnglName = sClasEnglName + " شعبة " + sABNAME;
-			string sAENAME = DGV00B.Rows[iRow00B].Cells[0].Value.ToString();
-			string sAFMXMA = DGV00B.Rows[iRow00B].Cells[3].Value.ToString();
-			string sAFTYPD = DGV00B.Rows[iRow00B].Cells[2].Value.ToString();
+        private void frmStudentMarks_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (cls_Static.bForceClose) return;
 
-			// With no sub-subject row selected, the marks apply to the whole subject (index ""). A
-			// selected sub-subject replaces the subject's maximum mark and type with its own.
-			if (DGV00C.CurrentRow == null) iRow00C = -1; else iRow00C = DGV00C.CurrentRow.Index;
-			string sAHINDX, sAHDNAM;
-			if (iRow00C < 0) { sAHINDX = sAHDNAM = ""; }
-			else
-			{
-				sAHINDX = DGV00C.Rows[iRow00C].Cells[1].Value.ToString();
-				sAHDNAM = DGV00C.Rows[iRow00C].Cells[0].Value.ToString();
-				sAFMXMA = DGV00C.Rows[iRow00C].Cells[3].Value.ToString();
-				sAFTYPD = DGV00C.Rows[iRow00C].Cells[2].Value.ToString();
-			}
-			sAHINDX00 = sAHINDX;
+            // When an entry page is open, closing the form returns to the list page instead.
+            if (this.tbc.TabPages[0] != this.tbc00)
+            {
+                if (this.lblLive.Visible)
+                {
+                    string asMesg00 = " متاكد من اغلاق الصفحة من دون حفظها?               ";
+                    string asCaption = "اغلاق";
+                    MessageBoxButtons oBtns = MessageBoxButtons.YesNo;
+                    DialogResult oResult = MessageBox.Show(this, asMesg00, asCaption, oBtns, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    if (oResult == DialogResult.Yes)
+                    {
+                        this.bNACT00 = true;
+                        this.tbc.TabPages.RemoveAt(0);
+                        this.tbc.TabPages.Add(this.tbc00);
+                        this.bNACT00 = false;
 
-			// Classes 01 to 06 always use the tbc01 layout whatever their scheme. Other classes
-			// use tbc02 only for scheme 2S2E and tbc01 otherwise.
-			switch (sCombClas)
-			{
-				case "01":
-				case "02":
-				case "03":
-				case "04":
-				case "05":
-				case "06":
-					// Swapping tab pages raises selection events, which the flag silences. It is
-					// cleared before layout and fill run.
-					bNACT00 = true;
-					tbc.TabPages.Remove(tbc00);
-					tbc.TabPages.Add(tbc01);
-					bNACT00 = false;
-					// The grid layout is built only once per page, guarded by bTL01. Clearing
-					// still runs every time, so rows from an earlier load are removed.
-					if (!bTL01) tb01_LayOut();
-					tbc01_Clear(sAASEMB);
-					Fill_Data01(sClasEnglName, sAENAME, sAHDNAM, sAFMXMA, sAFTYPD);
-					break;
-				default:
-					if (sAASEMB == "2S2E")
-					{
-						bNACT00 = true;
-						tbc.TabPages.Remove(tbc00);
-						tbc.TabPages.Add(tbc02);
-						bNACT00 = false;
-						if (!bTL02) tb02_LayOut();
-						tbc02_Clear(sAASEMB);
-						Fill_Data02(sClasEnglName, sAENAME, sAHDNAM, sAFMXMA, sAFTYPD);
-					}
-					else
-					{
-						bNACT00 = true;
-						tbc.TabPages.Remove(tbc00);
-						tbc.TabPages.Add(tbc01);
-						bNACT00 = false;
-						if (!bTL01) tb01_LayOut();
-						tbc01_Clear(sAASEMB);
-						Fill_Data01(sClasEnglName, sAENAME, sAHDNAM, sAFMXMA, sAFTYPD);
-					}
-					break;
-			}
-		}
-		//---------------------------------------------------------
-		private void butBeahve00_Click(object sender, EventArgs e)
-		{
-			string sCombClas;
-			if (combClas00.SelectedValue == null) sCombClas = ""; else
-				if (combClas00.SelectedValue.ToString() == "System.Data.DataRowView") sCombClas = ""; else sCombClas = combClas00.SelectedValue.ToString();
-			if (sCombClas.Length == 0) return;
+                        if (this.iRow00B < this.DGV00B.Rows.Count) this.DGV00B.CurrentCell = this.DGV00B.Rows[this.iRow00B].Cells[0];
+                        e.Cancel = true;
+                    }
+                    else e.Cancel = true;
+                }
+                else
+                {
+                    this.bNACT00 = true;
+                    this.tbc.TabPages.RemoveAt(0);
+                    this.tbc.TabPages.Add(this.tbc00);
+                    this.bNACT00 = false;
 
-			string sABNUMB, sABNAME;
-			sABNUMB = sABNAME = "";
-			for (int iR = 0; iR <= arbGrps.GetUpperBound(0); iR++)
-			{
-				if (!arbGrps[iR].Visible) continue;
-				if (arbGrps[iR].Checked)
-				{
-					sABNUMB = iR.ToString("00");
-					sABNAME = arbGrps[iR].Text;
-					break;
-				}
-			}
-			if (sABNUMB.Length == 0) return;
+                    if (this.iRow00B < this.DGV00B.Rows.Count) this.DGV00B.CurrentCell = this.DGV00B.Rows[this.iRow00B].Cells[0];
+                    e.Cancel = true;
+                }
+            }
+        }
 
-			// Behaviour grades ignore subject and sub-subject, so only class and section are
-			// stored.
-			sAANUMB00 = sCombClas;
-			sABNUMB00 = sABNUMB;
+        #region Tab01
 
-			string sClasEnglName = cls_Static.asClasNameA[cls_Static.iGet_ClasIndx(sCombClas)];
-			if (sABNAME.Length > 0) sClasEnglName = sClasEnglName + " شعبة " + sABNAME;
+        /// <summary>
+        /// The marks grid (DGV01) and the behaviour grid (DGV03) share one layout: column widths,
+        /// and one AddCol_* call per column in column order (16), the Decimal(15) entries falling on
+        /// the mark columns 2, 3, 5, 7, 8 and 10.
+        /// </summary>
+        private void Grid_LayOut(CSSControls.DGVN pDGV)
+        {
+            pDGV.lDGVType = 3;
 
-			bNACT00 = true;
-			tbc.TabPages.Remove(tbc00);
-			tbc.TabPages.Add(tbc03);
-			bNACT00 = false;
-			if (!bTL03) tb03_LayOut();
-			tbc03_Clear();
-			Fill_Data03(sClasEnglName);
-		}
-		//---------------------------------------------------------
-		private void Fill_Data01 (string psAANAMA, string psAENAME, string psAHDNAM, string psAFMXMA, string psAFTYPD)
-		{
-			txtClas01.Text = psAANAMA;
-			txtCrs01.Text = psAENAME;
-			if (psAHDNAM.Length > 0) txtCrs01.Text = txtCrs01.Text + " - " + psAHDNAM;
-			sAFTYPD00 = psAFTYPD;
-			txtAFMXMA01.Text = psAFMXMA;
-			// Tag keeps a copy of the maximum mark as it was loaded.
-			txtAFMXMA01.Tag = txtAFMXMA01.Text;
+            pDGV.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+            pDGV.Columns[0].Width = pDGV.Width * 4 / 100;
+            pDGV.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            pDGV.Columns[2].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[3].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[4].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[5].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[6].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[7].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[8].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[9].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[10].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[11].Width = pDGV.Width * 7 / 100;
+            pDGV.Columns[12].Width = pDGV.Width * 7 / 100;
 
-			OleDbConnection oConn = new OleDbConnection(cls_Static.sConStr);
-			oConn.Open();
-			OleDbCommand oCmd = oConn.CreateCommand();
-			// The mark filter sits inside the derived table, so the LEFT JOIN still lists students
-			// who have no mark row yet. Their mark columns come back null. Students with a null
-			// ADQUIT are included as well as those whose ADQUIT is not 'Y'.
-			string sCmd = "SELECT ADNUMB,ADNAME,ADFATH,ADLAST,ADCNUM,AGADNB,AGD1AV,AGD2AV,AGD12A,AGS1E1,AGS1AV,AGD3AV,AGD4AV,AGD34A,AGS2E2,AGS2AV,AGS2BE,AGS12A FROM CSADPT LEFT JOIN (SELECT * FROM CSAGPT WHERE AGAENB=? AND AGAHIX=?) AS T00 ON CSADPT.ADNUMB=T00.AGADNB WHERE ADAANB=? AND ADABNB=? AND (ISNULL(ADQUIT)=true OR ADQUIT<>'Y') ORDER BY ADCNUM";
-			oCmd.CommandText = sCmd;
-			// These four parameters must stay in placeholder order: subject, sub-subject index,
-			// class, section.
-			oCmd.Parameters.AddWithValue("@AENB", sAENUMB00);
-			oCmd.Parameters.AddWithValue("@AHIX", sAHINDX00);
-			oCmd.Parameters.AddWithValue("@AANB", sAANUMB00);
-			oCmd.Parameters.AddWithValue("@ABNB", sABNUMB00);
-			OleDbDataReader oReader = oCmd.ExecuteReader();
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_NullCls();
 
-			// iRw follows the grid's row index. This assumes the grid was empty before loading, as
-			// the tbc*_Clear call ensures.
-			int iRw = -1;
-			string sVal;
-			string sName;
-			//---------------
-			DGV01.SuspendLayout();
-			while (oReader.Read())
-			{
-				iRw++;
-				DGV01.Rows.Add();
-				//Column_0
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADCNUM")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[0].Value = cls_Static.iValue(sVal).ToString();
-				//Column_1
-				sName = oReader.GetValue(oReader.GetOrdinal("ADNAME")).ToString().Trim();
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADFATH")).ToString().Trim();
-				// Father and last names are added only when non-empty, so no doubled spaces
-				// appear.
-				if (sVal.Length > 0) sName = sName + " " + sVal;
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADLAST")).ToString().Trim();
-				if (sVal.Length > 0) sName = sName + " " + sVal;
-				DGV01.Rows[iRw].Cells[1].Value = sName;
-				//Column_2
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGD1AV")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[2].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_3
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGD2AV")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[3].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_4
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGD12A")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[4].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_5
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGS1E1")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[5].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_6
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGS1AV")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[6].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_7
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGD3AV")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[7].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_8
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGD4AV")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[8].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_9
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGD34A")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[9].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_10
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGS2E2")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[10].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_11
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGS2AV")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[11].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_12
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGS12A")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[12].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_13
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADNUMB")).ToString().Trim();
-				// Column 13 holds the student number. Column 14 holds the number from the mark
-				// row, which is empty when the student has no marks yet.
-				DGV01.Rows[iRw].Cells[13].Value = sVal;
-				//Column_14
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGADNB")).ToString().Trim();
-				DGV01.Rows[iRw].Cells[14].Value = sVal;
-				//Column_15
-				DGV01.Rows[iRw].Cells[15].Value = "";
-			}
-			DGV01.ResumeLayout();
-			lblStudCnt.Text = DGV01.RowCount.ToString();
-			oReader.Dispose();
-			oCmd.Dispose();
-			oConn.Dispose();
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_NullCls();
 
-			// Green with the label hidden means nothing is unsaved. Any row edit turns it red.
-			pic_Live.BackgroundImage = Properties.Resources.Live_Green;
-			lblLive.Visible = false;
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_Decimal(15);
+            pDGV.AddCol_NullCls();
 
-			string sAASEMB = DT_AANUMBs00.Rows[combClas00.SelectedIndex]["AASEMB"].ToString().Trim();
-			switch (sAASEMB)
-			{
-				case "3SNE":
-					// The grid runs right to left: columns 0 and 1 sit at the right edge, so the
-					// term header is placed to their left. For example, with grid Left 10, Width
-					// 800, column 0 at 40, column 1 at 200 and a header width of 300, Left = 10 +
-					// 800 - 40 - 200 - 300 = 270. The second term header ends where the first
-					// begins.
-					txtS101.Width = DGV01.Columns[2].Width + DGV01.Columns[3].Width + DGV01.Columns[4].Width + DGV01.Columns[5].Width + DGV01.Columns[6].Width;
-					txtS101.Left = DGV01.Left + DGV01.Width - DGV01.Columns[0].Width - DGV01.Columns[1].Width - txtS101.Width;
-					txtS201.Width = DGV01.Columns[7].Width + DGV01.Columns[8].Width + DGV01.Columns[9].Width + DGV01.Columns[10].Width + DGV01.Columns[11].Width;
-					txtS201.Left = txtS101.Left - txtS201.Width;
-					break;
-				case "4SNE":
-					// In 4SNE only the first two mark columns of each term fall under the header.
-					// Schemes other than 3SNE and 4SNE leave the headers where they were.
-					txtS101.Width = DGV01.Columns[2].Width + DGV01.Columns[3].Width;
-					txtS101.Left = DGV01.Left + DGV01.Width - DGV01.Columns[0].Width - DGV01.Columns[1].Width - txtS101.Width;
-					txtS201.Width = DGV01.Columns[7].Width + DGV01.Columns[8].Width;
-					txtS201.Left = txtS101.Left - txtS201.Width;
-					break;
-			}
-		}
-		//---------------------------------------------------------
-		private void Fill_Data02(string psAANAMA, string psAINAME, string psAJDNAM, string psAIMXMA, string psAFTYPD)
-		{
-			txtClas02.Text = psAANAMA;
-			txtCrs02.Text = psAINAME;
-			if (psAJDNAM.Length > 0) txtCrs02.Text = txtCrs02.Text + " - " + psAJDNAM;
-			sAFTYPD00 = psAFTYPD;
-			txtAFMXMA02.Text = psAIMXMA;
-			txtAFMXMA02.Tag = txtAFMXMA02.Text;
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_NullCls();
+            pDGV.AddCol_NullCls();
+        }
 
-			OleDbConnection oConn = new OleDbConnection(cls_Static.sConStr);
-			oConn.Open();
-			OleDbCommand oCmd = oConn.CreateCommand();
-			// This scheme adds AGS1BE in place of AGD4AV and AGD34A. The grid shows seven mark
-			// columns, and the edit flag is column 11.
-			string sCmd = "SELECT ADNUMB,ADNAME,ADFATH,ADLAST,ADCNUM,AGADNB,AGD1AV,AGD2AV,AGD12A,AGS1E1,AGS1AV,AGS1BE,AGD3AV,AGS2E2,AGS2AV,AGS2BE,AGS12A FROM CSADPT LEFT JOIN (SELECT * FROM CSAGPT WHERE AGAENB=? AND AGAHIX=?) AS T00 ON CSADPT.ADNUMB=T00.AGADNB WHERE ADAANB=? AND ADABNB=? AND (ISNULL(ADQUIT)=true OR ADQUIT<>'Y') ORDER BY ADCNUM";
-			oCmd.CommandText = sCmd;
-			oCmd.Parameters.AddWithValue("@AENB", sAENUMB00);
-			oCmd.Parameters.AddWithValue("@AHIX", sAHINDX00);
-			oCmd.Parameters.AddWithValue("@AANB", sAANUMB00);
-			oCmd.Parameters.AddWithValue("@ABNB", sABNUMB00);
-			OleDbDataReader oReader = oCmd.ExecuteReader();
+        private void tb01_LayOut()
+        {
+            this.lblAFMXMA01.Left = this.txtAFMXMA01.Left + this.txtAFMXMA01.Width;
+            Grid_LayOut(this.DGV01);
 
-			int iRw = -1;
-			string sVal;
-			string sName;
-			//---------------
-			while (oReader.Read())
-			{
-				iRw++;
-				DGV02.Rows.Add();
-				//Column_0
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADCNUM")).ToString().Trim();
-				DGV02.Rows[iRw].Cells[0].Value = cls_Static.iValue(sVal).ToString();
-				//Column_1
-				sName = oReader.GetValue(oReader.GetOrdinal("ADNAME")).ToString().Trim();
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADFATH")).ToString().Trim();
-				if (sVal.Length > 0) sName = sName + " " + sVal;
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADLAST")).ToString().Trim();
-				if (sVal.Length > 0) sName = sName + " " + sVal;
-				DGV02.Rows[iRw].Cells[1].Value = sName;
-				//Column_2
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGD1AV")).ToString().Trim();
-				DGV02.Rows[iRw].Cells[2].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_3
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGS1E1")).ToString().Trim();
-				DGV02.Rows[iRw].Cells[3].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_4
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGS1AV")).ToString().Trim();
-				DGV02.Rows[iRw].Cells[4].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_5
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGD3AV")).ToString().Trim();
-				DGV02.Rows[iRw].Cells[5].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_6
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGS2E2")).ToString().Trim();
-				DGV02.Rows[iRw].Cells[6].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_7
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGS2AV")).ToString().Trim();
-				DGV02.Rows[iRw].Cells[7].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_8
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGS12A")).ToString().Trim();
-				DGV02.Rows[iRw].Cells[8].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_9
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADNUMB")).ToString().Trim();
-				DGV02.Rows[iRw].Cells[9].Value = sVal;
-				//Column_10
-				sVal = oReader.GetValue(oReader.GetOrdinal("AGADNB")).ToString().Trim();
-				DGV02.Rows[iRw].Cells[10].Value = sVal;
-				//Column_11
-				DGV02.Rows[iRw].Cells[11].Value = "";
-			}
-			lblStudCnt.Text = DGV02.RowCount.ToString();
-			oReader.Dispose();
-			oCmd.Dispose();
-			oConn.Dispose();
+            this.bTL01 = true;
+        }
 
-			pic_Live.BackgroundImage = Properties.Resources.Live_Green;
-			lblLive.Visible = false;
+        /// <summary>
+        /// Empties the sheet and shows the columns of the class's marking scheme: 2S2E two
+        /// assessments (the third-assessment column taken as the second) and two exams, 3S2E three
+        /// assessments and two exams, 3SNE three assessments and 4SNE four with no exams; any
+        /// other scheme (4S2E) shows every column.
+        /// </summary>
+        private void tbc01_Clear(string psAASEMB)
+        {
+            this.txtClas01.Text = "";
+            this.txtCrs01.Text = "";
 
-			// Each 2S2E term covers three columns: 2 to 4 for the first and 5 to 7 for the second.
-			txtS102.Width = DGV02.Columns[2].Width + DGV02.Columns[3].Width + DGV02.Columns[4].Width;
-			txtS102.Left = DGV02.Left + DGV02.Width - DGV02.Columns[0].Width - DGV02.Columns[1].Width - txtS102.Width;
-			txtS202.Width = DGV02.Columns[5].Width + DGV02.Columns[6].Width + DGV02.Columns[7].Width;
-			txtS202.Left = txtS102.Left - txtS202.Width;
-		}
-		//---------------------------------------------------------
-		private void Fill_Data03(string psAANAMA)
-		{
-			txtClas03.Text = psAANAMA;
+            this.DGV01.Rows.Clear();
 
-			OleDbConnection oConn = new OleDbConnection(cls_Static.sConStr);
-			oConn.Open();
-			OleDbCommand oCmd = oConn.CreateCommand();
-			// Behaviour rows in CSAKPT are joined on the student only, with no subject filter.
-			// Only class and section are bound.
-			string sCmd = "SELECT ADNUMB,ADNAME,ADFATH,ADLAST,ADCNUM,AKADNB,AKD1AV,AKD2AV,AKD12A,AKS1E1,AKS1AV,AKD3AV,AKD4AV,AKD34A,AKS2E2,AKS2AV,AKS12A FROM CSADPT LEFT JOIN CSAKPT ON CSADPT.ADNUMB=CSAKPT.AKADNB WHERE ADAANB=? AND ADABNB=? AND (ISNULL(ADQUIT)=true OR ADQUIT<>'Y') ORDER BY ADCNUM";
-			oCmd.CommandText = sCmd;
-			oCmd.Parameters.AddWithValue("@AANB", sAANUMB00);
-			oCmd.Parameters.AddWithValue("@ABNB", sABNUMB00);
-			OleDbDataReader oReader = oCmd.ExecuteReader();
+            this.DGV01.Columns[03].Visible = true;
+            this.DGV01.Columns[04].Visible = true;
+            this.DGV01.Columns[05].Visible = true;
+            this.DGV01.Columns[06].Visible = true;
+            this.DGV01.Columns[08].Visible = true;
+            this.DGV01.Columns[09].Visible = true;
+            this.DGV01.Columns[10].Visible = true;
+            this.DGV01.Columns[11].Visible = true;
 
-			int iRw = -1;
-			string sVal;
-			string sName;
+            this.DGV01.Columns[7].HeaderText = "السعي الثالث";
 
-			//----------------
-			DGV03.SuspendLayout();
-			while (oReader.Read())
-			{
-				iRw++;
-				DGV03.Rows.Add();
-				//Column_0
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADCNUM")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[0].Value = cls_Static.iValue(sVal).ToString();
-				//Column_1
-				sName = oReader.GetValue(oReader.GetOrdinal("ADNAME")).ToString().Trim();
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADFATH")).ToString().Trim();
-				if (sVal.Length > 0) sName = sName + " " + sVal;
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADLAST")).ToString().Trim();
-				if (sVal.Length > 0) sName = sName + " " + sVal;
-				DGV03.Rows[iRw].Cells[1].Value = sName;
-				//Column_2
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKD1AV")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[2].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_3
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKD2AV")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[3].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_4
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKD12A")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[4].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_5
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKS1E1")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[5].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_6
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKS1AV")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[6].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_7
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKD3AV")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[7].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_8
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKD4AV")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[8].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_9
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKD34A")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[9].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_10
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKS2E2")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[10].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_11
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKS2AV")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[11].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_12
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKS12A")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[12].Value = cls_Static.sMarkDispValue(sVal);
-				//Column_13
-				sVal = oReader.GetValue(oReader.GetOrdinal("ADNUMB")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[13].Value = sVal;
-				//Column_14
-				sVal = oReader.GetValue(oReader.GetOrdinal("AKADNB")).ToString().Trim();
-				DGV03.Rows[iRw].Cells[14].Value = sVal;
-				//Column_15
-				DGV03.Rows[iRw].Cells[15].Value = "";
-			}
-			DGV03.ResumeLayout();
-			lblStudCnt.Text = DGV03.RowCount.ToString();
-			oReader.Dispose();
-			oCmd.Dispose();
-			oConn.Dispose();
+            switch (psAASEMB)
+            {
+                case "2S2E":
+                    this.DGV01.Columns[03].Visible = false;
+                    this.DGV01.Columns[04].Visible = false;
+                    this.DGV01.Columns[08].Visible = false;
+                    this.DGV01.Columns[09].Visible = false;
+                    this.DGV01.Columns[7].HeaderText = "السعي الثاني";
+                    break;
+                case "3S2E":
+                    this.DGV01.Columns[08].Visible = false;
+                    this.DGV01.Columns[09].Visible = false;
+                    break;
+                case "3SNE":
+                    this.DGV01.Columns[04].Visible = false;
+                    this.DGV01.Columns[05].Visible = false;
+                    this.DGV01.Columns[06].Visible = false;
+                    this.DGV01.Columns[08].Visible = false;
+                    this.DGV01.Columns[09].Visible = false;
+                    this.DGV01.Columns[10].Visible = false;
+                    this.DGV01.Columns[11].Visible = false;
+                    break;
+                case "4SNE":
+                    this.DGV01.Columns[04].Visible = false;
+                    this.DGV01.Columns[05].Visible = false;
+                    this.DGV01.Columns[06].Visible = false;
+                    this.DGV01.Columns[09].Visible = false;
+                    this.DGV01.Columns[10].Visible = false;
+                    this.DGV01.Columns[11].Visible = false;
+                    break;
+            }
+        }
 
-			pic_Live.BackgroundImage = Properties.Resources.Live_Green;
-			lblLive.Visible = false;
+        private void combClas00_SelectedValueChanged(object sender, EventArgs e)
+        {
+            if (this.bNACT00) return;
 
-			txtS103.Width = DGV03.Columns[2].Width + DGV03.Columns[3].Width + DGV03.Columns[4].Width + DGV03.Columns[5].Width + DGV03.Columns[6].Width;
-			txtS103.Left = DGV03.Left + DGV03.Width - DGV03.Columns[0].Width - DGV03.Columns[1].Width - txtS103.Width;
-			txtS203.Width = DGV03.Columns[7].Width + DGV03.Columns[8].Width + DGV03.Columns[9].Width + DGV03.Columns[10].Width + DGV03.Columns[11].Width;
-			txtS203.Left = txtS103.Left - txtS203.Width;
-		}
-		//---------------------------------------------------------
-		private void butCancel01_Click(object sender, EventArgs e)
-		{
-			Close();
-		}
-		//-----------------
-		private void DGV01_EditRowChanged(int piRow)
-		{
-			// The column index must match the flag column set in the fill method: 15 for DGV01 and
-			// DGV03, 11 for DGV02.
-			DGV01.Rows[piRow].Cells[15].Value = "1";
-			pic_Live.BackgroundImage = Properties.Resources.Live_Red;
-			lblLive.Visible = true;
-		}
-		private void DGV02_EditRowChanged(int piRow)
-		{
-			DGV02.Rows[piRow].Cells[11].Value = "1";
-			pic_Live.BackgroundImage = Properties.Resources.Live_Red;
-			lblLive.Visible = true;
-		}
-		private void DGV03_EditRowChanged(int piRow)
-		{
-			DGV03.Rows[piRow].Cells[15].Value = "1";
-			pic_Live.BackgroundImage = Properties.Resources.Live_Red;
-			lblLive.Visible = true;
-		}
-	}
+            string sAANUMB = "";
+            if (this.combClas00.SelectedValue == null) sAANUMB = "";
+            else if (this.combClas00.SelectedValue.ToString() == "System.Data.DataRowView") sAANUMB = "";
+            else sAANUMB = this.combClas00.SelectedValue.ToString();
+
+            Fill_DataG00(sAANUMB);
+            Fill_DataL00(sAANUMB);
+        }
+
+        private void Fill_DataG00(string psAANUMB)
+        {
+            // Hides all ten section buttons first. Only the sections listed in CSACPT for this
+            // class become visible again.
+            for (int i = 0; i <= this.arbGrps.GetUpperBound(0); i++) this.arbGrps[i].Visible = false;
+
+            if (cls_Static.iSN == 3010)//متوسطة
+            {
+                if (psAANUMB.Length == 0 || psAANUMB == "KG1" || psAANUMB == "KG2") return;
+            }
+            else
+            {
+                if (psAANUMB.Length == 0 || psAANUMB == "KG1" || psAANUMB == "KG2" || psAANUMB == "KG3") return;
+            }
+
+            OleDbConnection oDBCon = new OleDbConnection(cls_Static.sConStr);
+            oDBCon.Open();
+            OleDbCommand oDBCmd = oDBCon.CreateCommand();
+
+            string sSQLCmd = "SELECT ACABNB FROM CSACPT WHERE ACAANB=? ORDER BY ACABNB";
+            oDBCmd.CommandText = sSQLCmd;
+            SetParams(oDBCmd, psAANUMB);
+            OleDbDataReader oDBRea = oDBCmd.ExecuteReader();
+            while (oDBRea.Read())
+            {
+                // ACABNB is used as a direct index into arbGrps, so it must lie between 0 and 9.
+                int iIndx = cls_Static.iValue(oDBRea.GetValue(oDBRea.GetOrdinal("ACABNB")).ToString().Trim());
+                arbGrps[iIndx].Visible = true;
+            }
+            oDBRea.Dispose();
+
+            oDBCmd.Dispose();
+            oDBCon.Dispose();
+
+            if (arbGrps[0].Visible) arbGrps[0].Checked = true;
+        }
+
+        #endregion
+
+        #region Tab02
+
+        private void tb02_LayOut()
+        {
+            this.lblAFMXMA02.Left = this.txtAFMXMA02.Left + this.txtAFMXMA02.Width;
+
+            this.DGV02.lDGVType = 3;
+
+            this.DGV02.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+            this.DGV02.Columns[0].Width = this.DGV02.Width * 5 / 100;
+            this.DGV02.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            this.DGV02.Columns[2].Width = this.DGV02.Width * 10 / 100;
+            this.DGV02.Columns[3].Width = this.DGV02.Width * 10 / 100;
+            this.DGV02.Columns[4].Width = this.DGV02.Width * 10 / 100;
+            this.DGV02.Columns[5].Width = this.DGV02.Width * 10 / 100;
+            this.DGV02.Columns[6].Width = this.DGV02.Width * 10 / 100;
+            this.DGV02.Columns[7].Width = this.DGV02.Width * 10 / 100;
+            this.DGV02.Columns[8].Width = this.DGV02.Width * 10 / 100;
+
+            // Twelve entries, one per DGV02 column. The Decimal entries fall on the mark columns
+            // 2, 3, 5 and 6.
+            this.DGV02.AddCol_NullCls();
+            this.DGV02.AddCol_NullCls();
+
+            this.DGV02.AddCol_Decimal(15);
+            this.DGV02.AddCol_Decimal(15);
+            this.DGV02.AddCol_NullCls();
+            this.DGV02.AddCol_Decimal(15);
+
+            this.DGV02.AddCol_Decimal(15);
+            this.DGV02.AddCol_NullCls();
+
+            this.DGV02.AddCol_NullCls();
+            this.DGV02.AddCol_NullCls();
+            this.DGV02.AddCol_NullCls();
+            this.DGV02.AddCol_NullCls();
+
+            this.bTL02 = true;
+        }
+
+        private void tbc02_Clear(string psAASEMB)
+        {
+            this.txtClas02.Text = "";
+            this.txtCrs02.Text = "";
+
+            this.DGV02.Rows.Clear();
+        }
+
+        #endregion
+
+        #region Tab03
+
+        private void tb03_LayOut()
+        {
+            Grid_LayOut(this.DGV03);
+
+            this.bTL03 = true;
+        }
+
+        private void tbc03_Clear()
+        {
+            this.txtClas03.Text = "";
+
+            this.DGV03.Rows.Clear();
+        }
+
+        #endregion
+    }
 }
