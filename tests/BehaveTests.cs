@@ -12,7 +12,7 @@ namespace TormeNex.Tests
 {
     /// <summary>
     /// Absences, lateness and remarks (frmBehave), run from the main window on the shipped
-    /// databases: job J16.
+    /// databases.
     /// </summary>
     public class BehaveTests
     {
@@ -79,7 +79,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J16_Entries_Totals_And_Export()
+        public void Entries_Totals_And_Export()
         {
             using (TestDb db = new TestDb())
             {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TormeNex.Tests
 {
-    /// <summary>J21: certificates (frmIfadat).</summary>
+    /// <summary>Certificates (frmIfadat).</summary>
     public class IfadatTests
     {
         private const string sCaption = "طبع الافادات";

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TormeNex.Tests
 {
-    /// <summary>J19-J20: the pupil list (frmPrintStudentsList) and the school marks record (frmRecords).</summary>
+    /// <summary>The pupil list (frmPrintStudentsList) and the school marks record (frmRecords).</summary>
     public class ListsRecordsTests
     {
         private const string sList = "اسماء التلاميذ";
@@ -54,7 +54,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J19_pupil_list_prints_in_class_number_order_and_exports_class_sections_to_Excel()
+        public void Pupil_list_prints_in_class_number_order_and_exports_class_sections_to_Excel()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>
@@ -134,7 +134,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J20_marks_record_prints_the_ticked_pupils_with_ranks_names_only_and_the_KG_record()
+        public void Marks_record_prints_the_ticked_pupils_with_ranks_names_only_and_the_KG_record()
         {
             using (TestDb db = new TestDb(3010))
                 Ui.Run(() =>

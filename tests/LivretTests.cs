@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TormeNex.Tests
 {
-    /// <summary>J17: the school report booklet (frmLivret) and the ranking and mention rules.</summary>
+    /// <summary>The school report booklet (frmLivret) and the ranking and mention rules.</summary>
     public class LivretTests
     {
         private const string Caption = "طبع بطاقات العلامات";

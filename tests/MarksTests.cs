@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TormeNex.Tests
 {
-    /// <summary>J11, J14, J15: class sections, marks sheets, marks by scheme and behaviour grades.</summary>
+    /// <summary>Class sections, marks sheets, marks by scheme and behaviour grades.</summary>
     public class MarksTests
     {
         //--- helpers
@@ -71,10 +71,10 @@ namespace TormeNex.Tests
             return pGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[piCol].Value == null ? "" : r.Cells[piCol].Value.ToString()).ToArray();
         }
 
-        //--- J11
+        //--- class sections (frmClasGroups)
 
         [Fact]
-        public void J11_sections_ticked_and_saved()
+        public void Sections_ticked_and_saved()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>
@@ -118,10 +118,10 @@ namespace TormeNex.Tests
                 });
         }
 
-        //--- J14
+        //--- marks (frmStudentsMarks)
 
         [Fact]
-        public void J14_marks_typed_averaged_checked_and_saved()
+        public void Marks_typed_averaged_checked_and_saved()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>
@@ -174,7 +174,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J14_column_menu_clears_copies_pastes_and_rescales()
+        public void Column_menu_clears_copies_pastes_and_rescales()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>
@@ -236,7 +236,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J14_a_section_after_a_hidden_one_opens_its_sheet()
+        public void A_section_after_a_hidden_one_opens_its_sheet()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>
@@ -256,7 +256,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J14_KG_class_opens_the_KG_grid()
+        public void KG_class_opens_the_KG_grid()
         {
             using (TestDb db = new TestDb(3010))
                 Ui.Run(() =>
@@ -283,10 +283,10 @@ namespace TormeNex.Tests
                 });
         }
 
-        //--- J15
+        //--- marks by scheme and behaviour grades (frmStudentsMarks_02)
 
         [Fact]
-        public void J15_each_scheme_shows_its_columns_and_saves()
+        public void Each_scheme_shows_its_columns_and_saves()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>
@@ -409,7 +409,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J15_behaviour_grades_saved()
+        public void Behaviour_grades_saved()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TormeNex.Tests
 {
-    /// <summary>J18: the names-and-marks sheets (frmPrintsNamesMarks).</summary>
+    /// <summary>The names-and-marks sheets (frmPrintsNamesMarks).</summary>
     public class NamesMarksTests
     {
         private const string sCaption = "طبع علامات التلاميذ مع المواد لكل صف";
@@ -53,7 +53,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J18_each_tab_prints_the_chosen_sheet_with_rows_and_class_statistics()
+        public void Each_tab_prints_the_chosen_sheet_with_rows_and_class_statistics()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>

@@ -11,7 +11,7 @@ namespace TormeNex.Tests
 {
     /// <summary>
     /// The pupils' form (frmStudents) and its schools list (frmADLSNM_Help), run from the main
-    /// window on the shipped databases: jobs J4-J10.
+    /// window on the shipped databases.
     /// </summary>
     public class PupilsTests
     {
@@ -107,7 +107,7 @@ namespace TormeNex.Tests
         private static int Num(object o) { return int.Parse(o.ToString()); }
 
         [Fact]
-        public void J4_List_And_Filter_By_Class_Section_Names_And_Letter()
+        public void List_And_Filter_By_Class_Section_Names_And_Letter()
         {
             using (TestDb db = new TestDb())
             {
@@ -161,7 +161,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J5_Add_A_Pupil_Numbers_The_Section_In_Name_Order()
+        public void Add_A_Pupil_Numbers_The_Section_In_Name_Order()
         {
             using (TestDb db = new TestDb())
             {
@@ -192,7 +192,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J6_Edit_Keeps_Stored_Guardian_And_Nationality_And_Moves_Next_Previous()
+        public void Edit_Keeps_Stored_Guardian_And_Nationality_And_Moves_Next_Previous()
         {
             using (TestDb db = new TestDb())
             {
@@ -227,7 +227,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J6_Edit_A_Pupil_Of_The_First_Class_Keeps_His_Section_And_Previous_School_Type()
+        public void Edit_A_Pupil_Of_The_First_Class_Keeps_His_Section_And_Previous_School_Type()
         {
             using (TestDb db = new TestDb())
             {
@@ -246,7 +246,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J7_Delete_A_Pupil_Removes_Him_And_His_Photo_And_Renumbers()
+        public void Delete_A_Pupil_Removes_Him_And_His_Photo_And_Renumbers()
         {
             using (TestDb db = new TestDb())
             {
@@ -272,7 +272,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J8_Photo_Paste_Save_Replace_Clear()
+        public void Photo_Paste_Save_Replace_Clear()
         {
             using (TestDb db = new TestDb())
             {
@@ -305,7 +305,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J9_Add_A_Town_And_An_Occupation_From_The_Pupil_Form()
+        public void Add_A_Town_And_An_Occupation_From_The_Pupil_Form()
         {
             using (TestDb db = new TestDb())
             {
@@ -339,7 +339,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J10_Schools_List_Search_Add_Edit_And_Choose()
+        public void Schools_List_Search_Add_Edit_And_Choose()
         {
             using (TestDb db = new TestDb())
             {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace TormeNex.Tests
 {
-    /// <summary>J22-J24: the reports window, the pupils' phone numbers and the guardians' mobiles.</summary>
+    /// <summary>The reports window, the pupils' phone numbers and the guardians' mobiles.</summary>
     public class ReportsPhonesTests
     {
         // ---------------------------------------------------------------- helpers
@@ -83,10 +83,10 @@ namespace TormeNex.Tests
             return g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString().StartsWith(psName)).Index;
         }
 
-        // ---------------------------------------------------------------- J22
+        // ---------------------------------------------------------------- the reports window
 
         [Fact]
-        public void J22_Candidates_list_of_17_pupils_gives_two_pages_of_16()
+        public void Candidates_list_of_17_pupils_gives_two_pages_of_16()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>
@@ -170,10 +170,10 @@ namespace TormeNex.Tests
                 });
         }
 
-        // ---------------------------------------------------------------- J23
+        // ---------------------------------------------------------------- phone numbers
 
         [Fact]
-        public void J23_Phone_numbers_filter_edit_copy_save_and_print()
+        public void Phone_numbers_filter_edit_copy_save_and_print()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>
@@ -284,10 +284,10 @@ namespace TormeNex.Tests
                 });
         }
 
-        // ---------------------------------------------------------------- J24
+        // ---------------------------------------------------------------- guardians' mobiles
 
         [Fact]
-        public void J24_Guardians_mobiles_of_the_ticked_class_sections()
+        public void Guardians_mobiles_of_the_ticked_class_sections()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TormeNex.Tests
 {
-    /// <summary>J1-J3: the start, the login and the main window.</summary>
+    /// <summary>The start, the login and the main window.</summary>
     public class StartTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TormeNex.Tests
 {
-    /// <summary>J12-J13: carrying pupils over from last year and creating the next year.</summary>
+    /// <summary>Carrying pupils over from last year and creating the next year.</summary>
     public class YearsTests
     {
         private const string sUpgrade = "نقل التلاميذ من السنة السابقة";
@@ -56,7 +56,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J12_moves_a_pupil_from_last_year_with_his_average_and_result()
+        public void Moves_a_pupil_from_last_year_with_his_average_and_result()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>
@@ -144,7 +144,7 @@ namespace TormeNex.Tests
         }
 
         [Fact]
-        public void J13_creates_the_next_year_and_a_second_run_stops_at_the_existing_file()
+        public void Creates_the_next_year_and_a_second_run_stops_at_the_existing_file()
         {
             using (TestDb db = new TestDb())
                 Ui.Run(() =>
