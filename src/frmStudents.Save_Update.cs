@@ -58,9 +58,9 @@ namespace TormeNex
                 cmd.Parameters.Clear();
                 string str2 = "INSERT INTO CSAUPT (AUADNB,AULENG,AUDATA) VALUES(@Par00,@Par01,@Par02)";
                 cmd.CommandText = str2;
-                cmd.Parameters.Add(new OleDbParameter("@Par00", OleDbType.VarChar, 10)).Value = (object)sADNUMB;
-                cmd.Parameters.Add(new OleDbParameter("@Par01", OleDbType.VarChar, 10)).Value = (object)img.Length.ToString();
-                cmd.Parameters.Add(new OleDbParameter("@Par02", OleDbType.VarBinary)).Value = (object)img;
+                cmd.Parameters.Add(new OleDbParameter("@Par00", OleDbType.VarChar, 10)).Value = sADNUMB;
+                cmd.Parameters.Add(new OleDbParameter("@Par01", OleDbType.VarChar, 10)).Value = img.Length.ToString();
+                cmd.Parameters.Add(new OleDbParameter("@Par02", OleDbType.VarBinary)).Value = img;
                 cmd.ExecuteNonQuery();
             }
             cmd.Dispose();
@@ -156,7 +156,7 @@ namespace TormeNex
                     cmd.Parameters.Clear();
                     str1 = "DELETE FROM CSAUPT WHERE AUADNB=@Par00";
                     cmd.CommandText = str1;
-                    cmd.Parameters.Add(new OleDbParameter("@Par00", OleDbType.VarChar, 10)).Value = (object)(selectedStudentNumber ?? "");
+                    cmd.Parameters.Add(new OleDbParameter("@Par00", OleDbType.VarChar, 10)).Value = selectedStudentNumber ?? "";
                     cmd.ExecuteNonQuery();
                 }
                 else if (PhotoBox.Image != imgDefault && defaultImageKey.Length == 0)
@@ -165,9 +165,9 @@ namespace TormeNex
                     cmd.Parameters.Clear();
                     string str2 = "INSERT INTO CSAUPT (AUADNB,AULENG,AUDATA) VALUES(@Par00,@Par01,@Par02)";
                     cmd.CommandText = str2;
-                    cmd.Parameters.Add(new OleDbParameter("@Par00", OleDbType.VarChar, 10)).Value = (object)selectedStudentNumber;
-                    cmd.Parameters.Add(new OleDbParameter("@Par01", OleDbType.VarChar, 10)).Value = (object)img1.Length.ToString();
-                    cmd.Parameters.Add(new OleDbParameter("@Par02", OleDbType.VarBinary)).Value = (object)img1;
+                    cmd.Parameters.Add(new OleDbParameter("@Par00", OleDbType.VarChar, 10)).Value = selectedStudentNumber;
+                    cmd.Parameters.Add(new OleDbParameter("@Par01", OleDbType.VarChar, 10)).Value = img1.Length.ToString();
+                    cmd.Parameters.Add(new OleDbParameter("@Par02", OleDbType.VarBinary)).Value = img1;
                     cmd.ExecuteNonQuery();
                 }
                 else if (PhotoBox.Image != imgDefault && defaultImageKey.Length > 0)
@@ -176,9 +176,9 @@ namespace TormeNex
                     cmd.Parameters.Clear();
                     string str2 = "UPDATE CSAUPT SET AULENG=@Par01,AUDATA=@Par02 WHERE AUADNB=@Par00";
                     cmd.CommandText = str2;
-                    cmd.Parameters.Add(new OleDbParameter("@Par01", OleDbType.VarChar, 10)).Value = (object)img1.Length.ToString();
-                    cmd.Parameters.Add(new OleDbParameter("@Par02", OleDbType.VarBinary)).Value = (object)img1;
-                    cmd.Parameters.Add(new OleDbParameter("@Par00", OleDbType.VarChar, 10)).Value = (object)selectedStudentNumber;
+                    cmd.Parameters.Add(new OleDbParameter("@Par01", OleDbType.VarChar, 10)).Value = img1.Length.ToString();
+                    cmd.Parameters.Add(new OleDbParameter("@Par02", OleDbType.VarBinary)).Value = img1;
+                    cmd.Parameters.Add(new OleDbParameter("@Par00", OleDbType.VarChar, 10)).Value = selectedStudentNumber;
                     cmd.ExecuteNonQuery();
                 }
             }

@@ -287,7 +287,7 @@ namespace TormeNex
 
         private void cMenu01Copy_Click(object sender, EventArgs e)
         {
-            Clipboard.SetDataObject((Object)cMenu01_DGV().GetClipboardContent());
+            Clipboard.SetDataObject(cMenu01_DGV().GetClipboardContent());
         }
 
         private void cMenu01Paste_Click(object sender, EventArgs e)

@@ -592,7 +592,7 @@ namespace TormeNex
             };
             // A null value is replaced by an empty string, because AddWithValue cannot infer a
             // type from null.
-            foreach (object oValue in aoValues) cmd01.Parameters.AddWithValue("?",oValue ?? (object)"");
+            foreach (object oValue in aoValues) cmd01.Parameters.AddWithValue("?",oValue ?? "");
             cmd01.ExecuteNonQuery();
             cmd01.Dispose();
             conn01.Dispose();
