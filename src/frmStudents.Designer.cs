@@ -39,9 +39,9 @@ namespace TormeNex
 			this.txtSADFATH00 = new TextBox();
 			this.btn_Search = new Button();
 			this.studentsGrid = new DataGridView();
-			this.gridColumnZero = new DataGridViewTextBoxColumn();
-			this.gridColumnOne = new DataGridViewTextBoxColumn();
-			this.gridColumnTwo = new DataGridViewTextBoxColumn();
+			this.D00C00 = new DataGridViewTextBoxColumn();
+			this.D00C01 = new DataGridViewTextBoxColumn();
+			this.D00C02 = new DataGridViewTextBoxColumn();
 			this.Column1 = new DataGridViewTextBoxColumn();
 			this.Column5 = new DataGridViewTextBoxColumn();
 			this.Column2 = new DataGridViewTextBoxColumn();
@@ -739,7 +739,7 @@ namespace TormeNex
 			dataGridViewCellStyle5.WrapMode = DataGridViewTriState.True;
 			this.studentsGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle5;
 			this.studentsGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.studentsGrid.Columns.AddRange(this.gridColumnZero, this.gridColumnOne, this.gridColumnTwo, this.Column1, this.Column5, this.Column2, this.Column3, this.Column4);
+			this.studentsGrid.Columns.AddRange(this.D00C00, this.D00C01, this.D00C02, this.Column1, this.Column5, this.Column2, this.Column3, this.Column4);
 			this.studentsGrid.Location = new Point(6, 43);
 			this.studentsGrid.Name = "DGV00";
 			this.studentsGrid.ReadOnly = true;
@@ -750,26 +750,26 @@ namespace TormeNex
 			this.studentsGrid.TabIndex = 24;
 			this.studentsGrid.CellDoubleClick += new DataGridViewCellEventHandler(this.DGV00_CellDoubleClick);
 			// 
-			// gridColumnZero
+			// D00C00
 			// 
-			this.gridColumnZero.DataPropertyName = "F00";
-			this.gridColumnZero.HeaderText = "الاسم";
-			this.gridColumnZero.Name = "D00C00";
-			this.gridColumnZero.ReadOnly = true;
+			this.D00C00.DataPropertyName = "F00";
+			this.D00C00.HeaderText = "الاسم";
+			this.D00C00.Name = "D00C00";
+			this.D00C00.ReadOnly = true;
 			// 
-			// gridColumnOne
+			// D00C01
 			// 
-			this.gridColumnOne.DataPropertyName = "F01";
-			this.gridColumnOne.HeaderText = "اسم الاب";
-			this.gridColumnOne.Name = "D00C01";
-			this.gridColumnOne.ReadOnly = true;
+			this.D00C01.DataPropertyName = "F01";
+			this.D00C01.HeaderText = "اسم الاب";
+			this.D00C01.Name = "D00C01";
+			this.D00C01.ReadOnly = true;
 			// 
-			// gridColumnTwo
+			// D00C02
 			// 
-			this.gridColumnTwo.DataPropertyName = "F02";
-			this.gridColumnTwo.HeaderText = "الشهرة";
-			this.gridColumnTwo.Name = "D00C02";
-			this.gridColumnTwo.ReadOnly = true;
+			this.D00C02.DataPropertyName = "F02";
+			this.D00C02.HeaderText = "الشهرة";
+			this.D00C02.Name = "D00C02";
+			this.D00C02.ReadOnly = true;
 			// 
 			// Column1
 			// 

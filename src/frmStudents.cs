@@ -193,9 +193,9 @@ namespace TormeNex
         private ToolStripMenuItem cMenuImage01Open;
         private ToolStripMenuItem cMenuImage01Paste;
         private ToolStripMenuItem cMenuImage01Clear;
-        private DataGridViewTextBoxColumn gridColumnZero;
-        private DataGridViewTextBoxColumn gridColumnOne;
-        private DataGridViewTextBoxColumn gridColumnTwo;
+        private DataGridViewTextBoxColumn D00C00;
+        private DataGridViewTextBoxColumn D00C01;
+        private DataGridViewTextBoxColumn D00C02;
         private DataGridViewTextBoxColumn Column1;
         private DataGridViewTextBoxColumn Column5;
         private DataGridViewTextBoxColumn Column2;
