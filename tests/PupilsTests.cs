@@ -199,8 +199,8 @@ namespace TormeNex.Tests
                 string n1 = db.Add_Pupil("باسم", "عون", "01", "00");
                 db.Add_Pupil("جورج", "نصر", "01", "00");
                 // the guardian is the father ("سمير عون"), with his own phone, education, occupation
-                db.Exec("UPDATE CSADPT SET ADDENM=?,ADDERE=?,ADDEAD=?,ADDEED=?,ADDEOC=?,ADNLEB='Y',ADNATI=? WHERE ADNUMB=?",
-                    "سمير عون", "والد", "03123456", "جامعي", "0000000002", "كندي", n1);
+                db.Exec("UPDATE CSADPT SET ADDENM=?,ADDERE=?,ADDEAD=?,ADDEED=?,ADDEOC=?,ADNLEB='Y',ADNATI=?,ADMOOC=? WHERE ADNUMB=?",
+                    "سمير عون", "والد", "03123456", "جامعي", "0000000002", "كندي", "موظفة في 'الأمل'", n1);
                 Ui.Run(() =>
                 {
                     frmStudents f = Open();
@@ -209,7 +209,11 @@ namespace TormeNex.Tests
                     Assert.Equal("والد", Ui.Get<TextBox>(f, "txtADDERE01").Text);
                     Assert.Equal("03123456", Ui.Get<MaskedTextBox>(f, "mskADDEAD01").Text);
                     Assert.Equal("كندي", Ui.Get<TextBox>(f, "txtADNATI01").Text);
+                    Assert.Equal("موظفة في 'الأمل'", Ui.Get<TextBox>(f, "txtADMOOC01").Text);
                     Ui.Get<TextBox>(f, "txtADBPLA01").Text = "جونيه";
+                    // a typed exam session (no list entry chosen), like the mother's occupation, may hold a quote
+                    Ui.Get<ComboBox>(f, "combADCEDA01").SelectedIndex = -1;
+                    Ui.Get<ComboBox>(f, "combADCEDA01").Text = "دورة 'خاصة'";
                     Save(f);
                     Assert.Contains("متأكد من تعديل التلميذ", MsgBox.Texts[0]);
 
@@ -221,8 +225,8 @@ namespace TormeNex.Tests
                     Assert.Equal("باسم", Ui.Get<cs_txtBox>(f, "cs_txtADNAME01").txtBox.Text);
                 });
                 DataRow r = db.Year("SELECT * FROM CSADPT WHERE ADNUMB=?", n1).Rows[0];
-                Assert.Equal(new object[] { "جونيه", "سمير عون", "والد", "03123456", "جامعي", "0000000002", "Y", "كندي", "admin" },
-                    new[] { r["ADBPLA"], r["ADDENM"], r["ADDERE"], r["ADDEAD"], r["ADDEED"], r["ADDEOC"], r["ADNLEB"], r["ADNATI"], r["ADUPDU"] });
+                Assert.Equal(new object[] { "جونيه", "سمير عون", "والد", "03123456", "جامعي", "0000000002", "Y", "كندي", "موظفة في 'الأمل'", "دورة 'خاصة'", "admin" },
+                    new[] { r["ADBPLA"], r["ADDENM"], r["ADDERE"], r["ADDEAD"], r["ADDEED"], r["ADDEOC"], r["ADNLEB"], r["ADNATI"], r["ADMOOC"], r["ADCEDA"], r["ADUPDU"] });
             }
         }
 
